@@ -18,6 +18,9 @@ using boost.python.converter.detail;
 using boost.python.detail;
 using boost.python.objects;
 
+// The boost types the module names: the tags of its converter registrations, and the class_,
+// caller, holder and converter instantiations that it destroys; most hold nothing here. The
+// object-like ones are one Python object slot of 4 bytes.
 namespace boost
 {
     internal struct dj { }
@@ -210,6 +213,7 @@ namespace boost.python.converter
     internal struct zw { }
     internal struct nj { }
     internal struct nk { }
+    // The registered type's ht slot.
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct registration { }
 }
 

@@ -61,19 +61,19 @@ internal unsafe partial class Module1
     // Python to .NET: the Python value at +0, of a kind that t takes, is stored as t in the
     // result slot at +4; another kind is an InvalidCastException, an int out of t's range an
     // OverflowException.
-    static void tonet(ConversionToManaged* a, Type t, TypeCode kind, TypeCode other = TypeCode.Int64)
+    static void tonet(ConversionToManaged* a, Type t, params TypeCode[] kinds)
     {
         object v = dov((hy*)a);
         TypeCode k = pykind(v);
-        if (k != kind && k != other)
+        if (Array.IndexOf(kinds, k) < 0)
             throw new InvalidCastException("A Python " + k + " value can't be converted to " + t + ".");
         dow((hy*)((nint)a + 4), Convert.ChangeType(v, t));
     }
 
-    internal static void dpe(ConversionToManaged* a) => tonet(a, typeof(string), TypeCode.String, TypeCode.String);
-    internal static void dpf(ConversionToManaged* a) => tonet(a, typeof(float), TypeCode.Double);
-    internal static void dpg(ConversionToManaged* a) => tonet(a, typeof(double), TypeCode.Double);
-    internal static void dph(ConversionToManaged* a) => tonet(a, typeof(bool), TypeCode.Boolean, TypeCode.Boolean);
+    internal static void dpe(ConversionToManaged* a) => tonet(a, typeof(string), TypeCode.String);
+    internal static void dpf(ConversionToManaged* a) => tonet(a, typeof(float), TypeCode.Double, TypeCode.Int64);
+    internal static void dpg(ConversionToManaged* a) => tonet(a, typeof(double), TypeCode.Double, TypeCode.Int64);
+    internal static void dph(ConversionToManaged* a) => tonet(a, typeof(bool), TypeCode.Boolean);
     internal static void dpi(ConversionToManaged* a) => tonet(a, typeof(long), TypeCode.Int64);
     internal static void dpj(ConversionToManaged* a) => tonet(a, typeof(int), TypeCode.Int64);
     internal static void dpk(ConversionToManaged* a) => tonet(a, typeof(short), TypeCode.Int64);
