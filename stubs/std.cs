@@ -48,11 +48,7 @@ internal unsafe partial class Module1
 
     internal static sbyte* eut(ak* a) => (sbyte*)((GCHandle)(IntPtr)a->p).AddrOfPinnedObject();
 
-    internal static void euv(ak* a)
-    {
-        ((GCHandle)(IntPtr)a->p).Free();
-        a->p = 0;
-    }
+    internal static void euv(ak* a) => dox((hy*)a);
 
     // std::locale, holding a CultureInfo: copy and destroy.
     internal static void est(locale* a, locale* b) => doy((hy*)a, (hy*)b);
