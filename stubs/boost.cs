@@ -213,7 +213,7 @@ namespace boost.python.converter
     internal struct zw { }
     internal struct nj { }
     internal struct nk { }
-    // The registered type's ht slot.
+    // The registered type's gcroot_Type slot.
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct registration { }
 }
 
@@ -399,7 +399,7 @@ internal unsafe partial class Module1
     // The converter registry: one registration a type, made on its first lookup.
     static readonly Dictionary<Type, IntPtr> registry = new Dictionary<Type, IntPtr>();
 
-    // registry::lookup: the registration of t, whose ht slot holds t.
+    // registry::lookup: the registration of t, whose gcroot_Type slot holds t.
     static registration* lookup(Type t)
     {
         lock (registry)
@@ -407,59 +407,59 @@ internal unsafe partial class Module1
             if (!registry.TryGetValue(t, out IntPtr r))
             {
                 registry.Add(t, r = Marshal.AllocHGlobal(4));
-                dyz(dot((ht*)r), t);
+                assign(constructor((gcroot_Type*)r), t);
             }
             return (registration*)r;
         }
     }
 
-    internal static registration* ezb(dj a) => lookup(typeof(dj));
-    internal static registration* ezc(dk a) => lookup(typeof(dk));
-    internal static registration* ezd(dl a) => lookup(typeof(dl));
-    internal static registration* eze(dm a) => lookup(typeof(dm));
-    internal static registration* ezf(dn a) => lookup(typeof(dn));
-    internal static registration* ezg(dp a) => lookup(typeof(dp));
-    internal static registration* ezh(dq a) => lookup(typeof(dq));
-    internal static registration* ezi(dr a) => lookup(typeof(dr));
-    internal static registration* ezj(ds a) => lookup(typeof(ds));
-    internal static registration* ezk(dt a) => lookup(typeof(dt));
-    internal static registration* ezl(du a) => lookup(typeof(du));
-    internal static registration* ezt(dw a) => lookup(typeof(dw));
-    internal static registration* ezu(dx a) => lookup(typeof(dx));
-    internal static registration* ezv(dy a) => lookup(typeof(dy));
-    internal static registration* ezw(dz a) => lookup(typeof(dz));
-    internal static registration* ezx(ea a) => lookup(typeof(ea));
-    internal static registration* ezy(eb a) => lookup(typeof(eb));
-    internal static registration* ezz(ec a) => lookup(typeof(ec));
-    internal static registration* faa(ed a) => lookup(typeof(ed));
-    internal static registration* fab(ee a) => lookup(typeof(ee));
-    internal static registration* fac(ef a) => lookup(typeof(ef));
-    internal static registration* fad(eg a) => lookup(typeof(eg));
-    internal static registration* fae(eh a) => lookup(typeof(eh));
-    internal static registration* faf(ei a) => lookup(typeof(ei));
-    internal static registration* fag(ej a) => lookup(typeof(ej));
-    internal static registration* fah(ek a) => lookup(typeof(ek));
-    internal static registration* fai(el a) => lookup(typeof(el));
-    internal static registration* faj(em a) => lookup(typeof(em));
-    internal static registration* fak(en a) => lookup(typeof(en));
-    internal static registration* fal(eo a) => lookup(typeof(eo));
-    internal static registration* fao(ep a) => lookup(typeof(ep));
-    internal static registration* faq(er a) => lookup(typeof(er));
-    internal static registration* far(es a) => lookup(typeof(es));
-    internal static registration* fas(et a) => lookup(typeof(et));
-    internal static registration* fat(eu a) => lookup(typeof(eu));
-    internal static registration* fau(ev a) => lookup(typeof(ev));
-    internal static registration* fav(ew a) => lookup(typeof(ew));
-    internal static registration* faw(ex a) => lookup(typeof(ex));
-    internal static registration* fax(ey a) => lookup(typeof(ey));
-    internal static registration* fay(ez a) => lookup(typeof(ez));
-    internal static registration* faz(fa a) => lookup(typeof(fa));
-    internal static registration* fba(fb a) => lookup(typeof(fb));
-    internal static registration* fbc(fc a) => lookup(typeof(fc));
-    internal static registration* fdl(wn a) => lookup(typeof(wn));
-    internal static registration* ffx(xq a) => lookup(typeof(xq));
-    internal static registration* ffy(xr a) => lookup(typeof(xr));
-    internal static registration* flb(zs a) => lookup(typeof(zs));
+    internal static registration* lookup(dj a) => lookup(typeof(dj));
+    internal static registration* lookup(dk a) => lookup(typeof(dk));
+    internal static registration* lookup(dl a) => lookup(typeof(dl));
+    internal static registration* lookup(dm a) => lookup(typeof(dm));
+    internal static registration* lookup(dn a) => lookup(typeof(dn));
+    internal static registration* lookup(dp a) => lookup(typeof(dp));
+    internal static registration* lookup(dq a) => lookup(typeof(dq));
+    internal static registration* lookup(dr a) => lookup(typeof(dr));
+    internal static registration* lookup(ds a) => lookup(typeof(ds));
+    internal static registration* lookup(dt a) => lookup(typeof(dt));
+    internal static registration* lookup(du a) => lookup(typeof(du));
+    internal static registration* lookup(dw a) => lookup(typeof(dw));
+    internal static registration* lookup(dx a) => lookup(typeof(dx));
+    internal static registration* lookup(dy a) => lookup(typeof(dy));
+    internal static registration* lookup(dz a) => lookup(typeof(dz));
+    internal static registration* lookup(ea a) => lookup(typeof(ea));
+    internal static registration* lookup(eb a) => lookup(typeof(eb));
+    internal static registration* lookup(ec a) => lookup(typeof(ec));
+    internal static registration* lookup(ed a) => lookup(typeof(ed));
+    internal static registration* lookup(ee a) => lookup(typeof(ee));
+    internal static registration* lookup(ef a) => lookup(typeof(ef));
+    internal static registration* lookup(eg a) => lookup(typeof(eg));
+    internal static registration* lookup(eh a) => lookup(typeof(eh));
+    internal static registration* lookup(ei a) => lookup(typeof(ei));
+    internal static registration* lookup(ej a) => lookup(typeof(ej));
+    internal static registration* lookup(ek a) => lookup(typeof(ek));
+    internal static registration* lookup(el a) => lookup(typeof(el));
+    internal static registration* lookup(em a) => lookup(typeof(em));
+    internal static registration* lookup(en a) => lookup(typeof(en));
+    internal static registration* lookup(eo a) => lookup(typeof(eo));
+    internal static registration* lookup(ep a) => lookup(typeof(ep));
+    internal static registration* lookup(er a) => lookup(typeof(er));
+    internal static registration* lookup(es a) => lookup(typeof(es));
+    internal static registration* lookup(et a) => lookup(typeof(et));
+    internal static registration* lookup(eu a) => lookup(typeof(eu));
+    internal static registration* lookup(ev a) => lookup(typeof(ev));
+    internal static registration* lookup(ew a) => lookup(typeof(ew));
+    internal static registration* lookup(ex a) => lookup(typeof(ex));
+    internal static registration* lookup(ey a) => lookup(typeof(ey));
+    internal static registration* lookup(ez a) => lookup(typeof(ez));
+    internal static registration* lookup(fa a) => lookup(typeof(fa));
+    internal static registration* lookup(fb a) => lookup(typeof(fb));
+    internal static registration* lookup(fc a) => lookup(typeof(fc));
+    internal static registration* lookup(wn a) => lookup(typeof(wn));
+    internal static registration* lookup(xq a) => lookup(typeof(xq));
+    internal static registration* lookup(xr a) => lookup(typeof(xr));
+    internal static registration* lookup(zs a) => lookup(typeof(zs));
 
     // The classes that the module defined, by name: the module's scope.
     internal static readonly Dictionary<string, Type> scope = new Dictionary<string, Type>();
@@ -468,70 +468,70 @@ internal unsafe partial class Module1
     // slot, and defines it in the module's scope.
     internal static class_base* class_(class_base* a, sbyte* name, Type t)
     {
-        dyz(dot((ht*)a), t);
+        assign(constructor((gcroot_Type*)a), t);
         scope[new string(name)] = t;
         return a;
     }
 
     // Python objects: release the reference held; the left refers to the right's value.
-    internal static void esx(api.@object* a) => dox((hy*)a);
-    internal static void esy(object_base* a, object_base* b) => dow((hy*)a, dov((hy*)b));
-    internal static void etg(dict_base* a) => esx((api.@object*)a);
-    internal static void etf(tuple* a) => esx((api.@object*)a);
-    internal static void eth(list* a) => esx((api.@object*)a);
-    internal static void fbb(tuple_base* a, tuple_base* b) => esy((object_base*)a, (object_base*)b);
-    internal static void ezm(arg_to_python_base* a) => esx((api.@object*)a);
-    internal static void fek(class_base* a) => esx((api.@object*)a);
+    internal static void destructor(api.@object* a) => destructor((gcroot_Object*)a);
+    internal static void assign(object_base* a, object_base* b) => assign((gcroot_Object*)a, target((gcroot_Object*)b));
+    internal static void destructor(dict_base* a) => destructor((api.@object*)a);
+    internal static void destructor(tuple* a) => destructor((api.@object*)a);
+    internal static void destructor(list* a) => destructor((api.@object*)a);
+    internal static void assign(tuple_base* a, tuple_base* b) => assign((object_base*)a, (object_base*)b);
+    internal static void destructor(arg_to_python_base* a) => destructor((api.@object*)a);
+    internal static void destructor(class_base* a) => destructor((api.@object*)a);
 
     // sp_counted_base::release: the use count is at +4, after the vtable.
-    internal static void esv(sp_counted_base* a) => Interlocked.Decrement(ref *(int*)((nint)a + 4));
+    internal static void release(sp_counted_base* a) => Interlocked.Decrement(ref *(int*)((nint)a + 4));
 
     // Destructors of the types that hold nothing here.
-    internal static void evf(ja* a) { }
-    internal static void evh(jb* a) { }
-    internal static void evk(jc* a) { }
-    internal static void evm(jd* a) { }
-    internal static void evp(je* a) { }
-    internal static void exo(ky* a) { }
-    internal static void exr(kz* a) { }
-    internal static void exu(la* a) { }
-    internal static void exx(lb* a) { }
-    internal static void eya(lc* a) { }
-    internal static void eyd(ld* a) { }
-    internal static void eyg(le* a) { }
-    internal static void fbf(il* a) { }
-    internal static void fde(py_function_impl_base* a) { }
-    internal static void fef(px* a) { }
-    internal static void ffr(mq* a) { }
-    internal static void ffs(yc* a) { }
-    internal static void fft(yd* a) { }
-    internal static void ffu(ov* a) { }
-    internal static void ffv(yq* a) { }
-    internal static void ffw(yr* a) { }
-    internal static void ffz(instance_holder* a) { }
-    internal static void fkm(mp* a) { }
-    internal static void fkn(mr* a) { }
-    internal static void fko(ms* a) { }
-    internal static void fkp(mt* a) { }
-    internal static void fkq(mx* a) { }
-    internal static void fkr(my* a) { }
-    internal static void fks(mz* a) { }
-    internal static void fkt(na* a) { }
-    internal static void fku(zy* a) { }
-    internal static void fkv(nn* a) { }
-    internal static void fkw(no* a) { }
-    internal static void fkx(np* a) { }
-    internal static void fky(nq* a) { }
-    internal static void fkz(nr* a) { }
-    internal static void fla(ns* a) { }
-    internal static void flc(py* a) { }
-    internal static void fld(pz* a) { }
-    internal static void fle(qw* a) { }
-    internal static void flf(qx* a) { }
+    internal static void destructor(ja* a) { }
+    internal static void destructor(jb* a) { }
+    internal static void destructor(jc* a) { }
+    internal static void destructor(jd* a) { }
+    internal static void destructor(je* a) { }
+    internal static void destructor(ky* a) { }
+    internal static void destructor(kz* a) { }
+    internal static void destructor(la* a) { }
+    internal static void destructor(lb* a) { }
+    internal static void destructor(lc* a) { }
+    internal static void destructor(ld* a) { }
+    internal static void destructor(le* a) { }
+    internal static void destructor(il* a) { }
+    internal static void destructor(py_function_impl_base* a) { }
+    internal static void destructor(px* a) { }
+    internal static void destructor(mq* a) { }
+    internal static void constructor(yc* a) { }
+    internal static void constructor(yd* a) { }
+    internal static void destructor(ov* a) { }
+    internal static void destructor(yq* a) { }
+    internal static void destructor(yr* a) { }
+    internal static void destructor(instance_holder* a) { }
+    internal static void destructor(mp* a) { }
+    internal static void destructor(mr* a) { }
+    internal static void destructor(ms* a) { }
+    internal static void destructor(mt* a) { }
+    internal static void constructor(mx* a) { }
+    internal static void constructor(my* a) { }
+    internal static void constructor(mz* a) { }
+    internal static void constructor(na* a) { }
+    internal static void constructor(zy* a) { }
+    internal static void constructor(nn* a) { }
+    internal static void constructor(no* a) { }
+    internal static void constructor(np* a) { }
+    internal static void constructor(nq* a) { }
+    internal static void constructor(nr* a) { }
+    internal static void constructor(ns* a) { }
+    internal static void destructor(py* a) { }
+    internal static void destructor(pz* a) { }
+    internal static void destructor(qw* a) { }
+    internal static void destructor(qx* a) { }
     internal static void fli(aab* a) { }
-    internal static void flm(ir* a) { }
-    internal static void fly(aak* a) { }
-    internal static void esp(clone_base* a) { }
-    internal static void ezn(mc* a) { }
-    internal static void fbq(wf* a) { }
+    internal static void destructor(ir* a) { }
+    internal static void destructor(aak* a) { }
+    internal static void destructor(clone_base* a) { }
+    internal static void destructor(mc* a) { }
+    internal static void destructor(wf* a) { }
 }

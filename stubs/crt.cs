@@ -17,30 +17,30 @@ internal unsafe partial class Module1
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
 
     // Per-process done, native done, native done by this module's start; and the others the runtime keeps.
-    internal static bool djo, djv, djs, djm, djt;
+    internal static bool per_process_initialized, native_initialized, native_initialized_by_start, djm, djt;
 
     // Per-AppDomain done, unloaded, load count.
-    internal static int djq, djk, djp;
+    internal static int app_domain_initialized, app_domain_uninitialized, load_count;
     internal static d.Progress dji, djl, djr, dju;
 
     // The native initializers, as the linker lays them out.
     static readonly Action[] __xc_a = { };
 
     // Whether the module has per-process, native initialization to do.
-    internal static bool eqq() => __xc_mp.Length > 0;
-    internal static bool eqr() => __xc_a.Length > 0;
+    internal static bool has_per_process() => __xc_mp.Length > 0;
+    internal static bool has_native() => __xc_a.Length > 0;
 
-    // Initializes the default AppDomain: runs eqp there; this one is the default AppDomain.
-    internal static void equ() => eqp(null);
+    // Initializes the default AppDomain: runs do_nothing there; this one is the default AppDomain.
+    internal static void initialize_default_domain() => do_nothing(null);
 
     // Sets the load error message.
-    internal static void err(hu* a, string message) => dow((hy*)a, message);
+    internal static void assign(gcroot_String* a, string message) => assign((gcroot_Object*)a, message);
 
     // Uninitializes the default AppDomain when it was initialized.
-    internal static void erl()
+    internal static void uninitialize_default_domain()
     {
-        if (djo || djv)
-            erk(null);
+        if (per_process_initialized || native_initialized)
+            _uninitialize_default_domain(null);
     }
 
     // The exit work, run last registered first.
@@ -79,7 +79,7 @@ namespace System.Runtime.ExceptionHandling.Simple.Synthesized
 
     internal enum Progress { NotInitialized }
 
-    // The first 4 bytes are the hu slot of the load error message.
+    // The first 4 bytes are the gcroot_String slot of the load error message.
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct LanguageSupport { }
 

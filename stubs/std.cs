@@ -10,12 +10,12 @@ using std;
 namespace std
 {
     // std::string: a 4-byte slot holding the pinned GCHandle of its NUL-terminated bytes.
-    internal struct ak
+    internal struct basic_string
     {
         internal int p;
 
         // A std::string of text.
-        internal ak(string text) => p = pin(Encoding.Default.GetBytes(text + "\0"));
+        internal basic_string(string text) => p = pin(Encoding.Default.GetBytes(text + "\0"));
 
         internal static int pin(byte[] s) => (int)(IntPtr)GCHandle.Alloc(s, GCHandleType.Pinned);
     }
@@ -36,47 +36,47 @@ namespace std
 internal unsafe partial class Module1
 {
     // std::string: construct empty, assign a copy, c_str, destroy.
-    internal static void euw(ak* a) => a->p = ak.pin(new byte[1]);
+    internal static void constructor(basic_string* a) => a->p = basic_string.pin(new byte[1]);
 
-    internal static void fnl(ak* a, ak* b)
+    internal static void assign(basic_string* a, basic_string* b)
     {
         byte[] s = (byte[])((GCHandle)(IntPtr)b->p).Target;
         if (a->p != 0)
-            euv(a);
-        a->p = ak.pin((byte[])s.Clone());
+            destructor(a);
+        a->p = basic_string.pin((byte[])s.Clone());
     }
 
-    internal static sbyte* eut(ak* a) => (sbyte*)((GCHandle)(IntPtr)a->p).AddrOfPinnedObject();
+    internal static sbyte* c_str(basic_string* a) => (sbyte*)((GCHandle)(IntPtr)a->p).AddrOfPinnedObject();
 
-    internal static void euv(ak* a) => dox((hy*)a);
+    internal static void destructor(basic_string* a) => destructor((gcroot_Object*)a);
 
     // std::locale, holding a CultureInfo: copy and destroy.
-    internal static void est(locale* a, locale* b) => doy((hy*)a, (hy*)b);
-    internal static void esu(locale* a) => dox((hy*)a);
+    internal static void assign(locale* a, locale* b) => assign((gcroot_Object*)a, (gcroot_Object*)b);
+    internal static void destructor(locale* a) => destructor((gcroot_Object*)a);
 
     // The containers of wo and gn, holding a List of their elements: size, destroy, push_back.
-    internal static uint feq(wp* a) => *(int*)a == 0 ? 0u : (uint)((List<object>)dov((hy*)a)).Count;
-    internal static uint fes(hh* a) => feq((wp*)a);
+    internal static uint size(wp* a) => *(int*)a == 0 ? 0u : (uint)((List<object>)target((gcroot_Object*)a)).Count;
+    internal static uint size(hh* a) => size((wp*)a);
 
-    internal static void fdf(wp* a)
+    internal static void destructor(wp* a)
     {
         if (*(int*)a != 0)
-            dox((hy*)a);
+            destructor((gcroot_Object*)a);
     }
 
-    internal static void fce(hh* a) => fdf((wp*)a);
+    internal static void destructor(hh* a) => destructor((wp*)a);
 
     internal static void push_back(wp* a, object e)
     {
         if (*(int*)a == 0)
-            dow(doy((hy*)a), new List<object>());
-        ((List<object>)dov((hy*)a)).Add(e);
+            assign(constructor((gcroot_Object*)a), new List<object>());
+        ((List<object>)target((gcroot_Object*)a)).Add(e);
     }
 
     // Destructors of the types that hold nothing here.
-    internal static void etr(hd* a) { }
-    internal static void ets(hg* a) { }
-    internal static void etz(hx* a) { }
-    internal static void dse(hf* a) { }
-    internal static void fcg(ik* a) { }
+    internal static void destructor(hd* a) { }
+    internal static void destructor(hg* a) { }
+    internal static void destructor(hx* a) { }
+    internal static void destructor(hf* a) { }
+    internal static void destructor(ik* a) { }
 }

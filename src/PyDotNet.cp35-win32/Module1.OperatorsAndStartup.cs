@@ -19,388 +19,388 @@ using boost.python.objects;
 /// <summary>Holds declarations of routines and global variables of the translation unit.</summary>
 internal unsafe partial class Module1
 {
-    internal static void dyu(DynamicIterator* a) => dop((hv*)a);
+    internal static void destructor(DynamicIterator* a) => destructor((gcroot_IEnumerator*)a);
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static ht* dyz(ht* a, Type t)
+    internal static gcroot_Type* assign(gcroot_Type* a, Type t)
     {
         GCHandle r = (GCHandle)(new System.IntPtr(*(int*)a));
         r.Target = t;
         return a;
     }
 
-    internal static void dza(wv* a) => ezm((arg_to_python_base*)a);
-    internal static void dzb(ww* a) => ezm((arg_to_python_base*)a);
-    internal static void dzc(wx* a) => ezm((arg_to_python_base*)a);
-    internal static void dzd(wy* a) => ezm((arg_to_python_base*)a);
-    internal static void dzf(pn* a) => fde((py_function_impl_base*)a);
-    internal static void dzg(pt* a) => fef((px*)a);
-    internal static void dzh(pw* a) => fef((px*)a);
-    internal static void dzw(gk* a) => esx((api.@object*)a);
-    internal static void eab(ak* name) => ead(name);
-    internal static void eac(ak* name) => eae(name);
-    internal static void eaf(xt* a) => fek((class_base*)a);
-    internal static void eag(xu* a) => fek((class_base*)a);
-    internal static int eah(wo* a) => (int)feq((wp*)((nint)a + 4));
-    internal static int eao(gn* a) => (int)fes((hh*)((nint)a + 4));
-    internal static void ebe(xy* a) => ezm((arg_to_python_base*)a);
-    internal static void ebf(lw* a) => ffr((mq*)a);
-    internal static void ebg(xz* a) => ezm((arg_to_python_base*)a);
+    internal static void destructor(wv* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(ww* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(wx* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(wy* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(pn* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pt* a) => destructor((px*)a);
+    internal static void destructor(pw* a) => destructor((px*)a);
+    internal static void destructor(gk* a) => destructor((api.@object*)a);
+    internal static void eab(basic_string* name) => ead(name);
+    internal static void eac(basic_string* name) => eae(name);
+    internal static void destructor(xt* a) => destructor((class_base*)a);
+    internal static void destructor(xu* a) => destructor((class_base*)a);
+    internal static int size(wo* a) => (int)size((wp*)((nint)a + 4));
+    internal static int size(gn* a) => (int)size((hh*)((nint)a + 4));
+    internal static void destructor(xy* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(lw* a) => destructor((mq*)a);
+    internal static void destructor(xz* a) => destructor((arg_to_python_base*)a);
 
-    internal static ya* ebh(ya* a)
+    internal static ya* constructor(ya* a)
     {
-        ffs((yc*)a);
+        constructor((yc*)a);
         return a;
     }
 
-    internal static yb* ebi(yb* a)
+    internal static yb* constructor(yb* a)
     {
-        fft((yd*)a);
+        constructor((yd*)a);
         return a;
     }
 
-    internal static void ebm(ye* a) => fde((py_function_impl_base*)a);
-    internal static void ebo(yf* a) => fde((py_function_impl_base*)a);
-    internal static void ebq(yg* a) => fde((py_function_impl_base*)a);
-    internal static void ebs(yh* a) => fde((py_function_impl_base*)a);
-    internal static void ebt(ou* a) => ffu((ov*)a);
-    internal static void ebv(yi* a) => fde((py_function_impl_base*)a);
-    internal static void ebx(yj* a) => fde((py_function_impl_base*)a);
-    internal static void ebz(yk* a) => fde((py_function_impl_base*)a);
-    internal static void ecb(yl* a) => fde((py_function_impl_base*)a);
-    internal static void ecc(ym* a) => ffv((yq*)a);
-    internal static void ecd(yn* a) => ffw((yr*)a);
-    internal static void ece(yo* a) => ffv((yq*)a);
-    internal static void ecf(yp* a) => ffw((yr*)a);
+    internal static void destructor(ye* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yf* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yg* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yh* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ou* a) => destructor((ov*)a);
+    internal static void destructor(yi* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yj* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yk* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yl* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ym* a) => destructor((yq*)a);
+    internal static void destructor(yn* a) => destructor((yr*)a);
+    internal static void destructor(yo* a) => destructor((yq*)a);
+    internal static void destructor(yp* a) => destructor((yr*)a);
 
-    internal static void ecg() => blj = ffx(default(xq));
+    internal static void ecg() => blj = lookup(default(xq));
 
-    internal static void ecm(ys* a) => fde((py_function_impl_base*)a);
-    internal static void eco(yt* a) => fde((py_function_impl_base*)a);
-    internal static void ecq(yu* a) => fde((py_function_impl_base*)a);
-    internal static void ecs(yv* a) => fde((py_function_impl_base*)a);
-    internal static void ecu(yw* a) => fde((py_function_impl_base*)a);
-    internal static void ecw(yx* a) => fde((py_function_impl_base*)a);
+    internal static void destructor(ys* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yt* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yu* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yv* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yw* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(yx* a) => destructor((py_function_impl_base*)a);
 
-    internal static void ecx() => bkk = ffy(default(xr));
+    internal static void ecx() => bkk = lookup(default(xr));
 
-    internal static void* ecy(api.@object* a, uint A_0)
+    internal static void* deleting_destructor(api.@object* a, uint flags)
     {
-        esx(a);
-        if ((A_0 & 1u) != 0u)
+        destructor(a);
+        if ((flags & 1u) != 0u)
             delete(a, 4u);
         return a;
     }
 
-    internal static void eda(rc* a) => fde((py_function_impl_base*)a);
+    internal static void destructor(rc* a) => destructor((py_function_impl_base*)a);
 
-    internal static void edz(ObjectHandle* a)
+    internal static void dispose(ObjectHandle* a)
     {
-        object r = dov((hy*)((nint)a + 4));
+        object r = target((gcroot_Object*)((nint)a + 4));
         var t = r as IDisposable;
         t?.Dispose();
     }
 
     internal static ObjectHandle* eea(ObjectHandle* a) => a;
-    internal static int eec(ObjectHandle* a) => Convert.ToInt32(dov((hy*)((nint)a + 4)));
+    internal static int to_int32(ObjectHandle* a) => Convert.ToInt32(target((gcroot_Object*)((nint)a + 4)));
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool eee(ObjectHandle* a, ObjectHandle* b)
+    internal static bool equals(ObjectHandle* a, ObjectHandle* b)
     {
-        object r = dov((hy*)((nint)b + 4));
-        object t = dov((hy*)((nint)a + 4));
+        object r = target((gcroot_Object*)((nint)b + 4));
+        object t = target((gcroot_Object*)((nint)a + 4));
         return t.Equals(r) ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool eef(ObjectHandle* a, ObjectHandle* b) => eee(a, b) ? false : true;
+    internal static bool not_equals(ObjectHandle* a, ObjectHandle* b) => equals(a, b) ? false : true;
 
-    internal static ObjectHandle* eeg(ObjectHandle* a, ObjectHandle* b)
+    internal static ObjectHandle* or_assign(ObjectHandle* a, ObjectHandle* b)
     {
-        object r = dov((hy*)((nint)a + 4));
-        object t = dov((hy*)((nint)b + 4));
-        return eed(a, Convert.ToInt32(t) | Convert.ToInt32(r));
+        object r = target((gcroot_Object*)((nint)a + 4));
+        object t = target((gcroot_Object*)((nint)b + 4));
+        return assign_enum(a, Convert.ToInt32(t) | Convert.ToInt32(r));
     }
 
-    internal static ObjectHandle* eeh(ObjectHandle* a, ObjectHandle* b)
+    internal static ObjectHandle* and_assign(ObjectHandle* a, ObjectHandle* b)
     {
-        object r = dov((hy*)((nint)a + 4));
-        object t = dov((hy*)((nint)b + 4));
-        return eed(a, Convert.ToInt32(t) & Convert.ToInt32(r));
+        object r = target((gcroot_Object*)((nint)a + 4));
+        object t = target((gcroot_Object*)((nint)b + 4));
+        return assign_enum(a, Convert.ToInt32(t) & Convert.ToInt32(r));
     }
 
-    internal static ObjectHandle* eei(ObjectHandle* a, ObjectHandle* b)
+    internal static ObjectHandle* xor_assign(ObjectHandle* a, ObjectHandle* b)
     {
-        object r = dov((hy*)((nint)a + 4));
-        object t = dov((hy*)((nint)b + 4));
-        return eed(a, Convert.ToInt32(t) ^ Convert.ToInt32(r));
+        object r = target((gcroot_Object*)((nint)a + 4));
+        object t = target((gcroot_Object*)((nint)b + 4));
+        return assign_enum(a, Convert.ToInt32(t) ^ Convert.ToInt32(r));
     }
 
-    internal static ObjectHandle* eej(ObjectHandle* a)
+    internal static ObjectHandle* logical_not(ObjectHandle* a)
     {
-        object r = dov((hy*)((nint)a + 4));
-        return eed(a, Convert.ToInt32(r) == 0 ? 1 : 0);
+        object r = target((gcroot_Object*)((nint)a + 4));
+        return assign_enum(a, Convert.ToInt32(r) == 0 ? 1 : 0);
     }
 
-    internal static void eel(gb* a) => fek((class_base*)a);
-    internal static void ees(gd* a) => fek((class_base*)a);
-    internal static void eev(ge* a) => fek((class_base*)a);
-    internal static void efi(gf* a) => fek((class_base*)a);
-    internal static void efl(gg* a) => fek((class_base*)a);
-    internal static void efu(gh* a) => fek((class_base*)a);
-    internal static void efw(gi* a) => fek((class_base*)a);
-    internal static void efy(gj* a) => fek((class_base*)a);
+    internal static void destructor(gb* a) => destructor((class_base*)a);
+    internal static void destructor(gd* a) => destructor((class_base*)a);
+    internal static void destructor(ge* a) => destructor((class_base*)a);
+    internal static void destructor(gf* a) => destructor((class_base*)a);
+    internal static void destructor(gg* a) => destructor((class_base*)a);
+    internal static void destructor(gh* a) => destructor((class_base*)a);
+    internal static void destructor(gi* a) => destructor((class_base*)a);
+    internal static void destructor(gj* a) => destructor((class_base*)a);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool egd(DynamicTypeHandle* a, DynamicObjectHandle* b)
+    internal static bool equals(DynamicTypeHandle* a, DynamicObjectHandle* b)
     {
-        Type r = dor((ht*)((nint)b + 8));
-        return dor((ht*)((nint)a + 8)).Equals(r) ? true : false;
+        Type r = target((gcroot_Type*)((nint)b + 8));
+        return target((gcroot_Type*)((nint)a + 8)).Equals(r) ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ege(DynamicTypeHandle* a, DynamicObjectHandle* b) => egd(a, b) ? false : true;
+    internal static bool not_equals(DynamicTypeHandle* a, DynamicObjectHandle* b) => equals(a, b) ? false : true;
 
-    internal static void egg(gl* a) => fek((class_base*)a);
-    internal static void egm(gr* a) => fek((class_base*)a);
+    internal static void destructor(gl* a) => destructor((class_base*)a);
+    internal static void destructor(gr* a) => destructor((class_base*)a);
 
-    internal static DynamicNamespace* dtp(DynamicNamespace* a)
+    internal static DynamicNamespace* constructor(DynamicNamespace* a)
     {
-        euw((ak*)a);
+        constructor((basic_string*)a);
         return a;
     }
 
-    internal static void egp(gu* a) => fek((class_base*)a);
-    internal static void egx(gv* a) => fek((class_base*)a);
-    internal static void eha(zt* a) => fek((class_base*)a);
+    internal static void destructor(gu* a) => destructor((class_base*)a);
+    internal static void destructor(gv* a) => destructor((class_base*)a);
+    internal static void destructor(zt* a) => destructor((class_base*)a);
 
     [SecuritySafeCritical]
-    internal static IEnumerator ehb(hv* a)
+    internal static IEnumerator target(gcroot_IEnumerator* a)
     {
         GCHandle r = (GCHandle)(new System.IntPtr(*(int*)a));
         return (IEnumerator)r.Target;
     }
 
-    internal static void ehc(lt* a) => fkp((mt*)a);
-    internal static void ehd(lu* a) => fko((ms*)a);
-    internal static void ehe(lv* a) => fkn((mr*)a);
-    internal static void ehf(lx* a) => fkm((mp*)a);
-    internal static ly* ehg(ly* a)
+    internal static void destructor(lt* a) => destructor((mt*)a);
+    internal static void destructor(lu* a) => destructor((ms*)a);
+    internal static void destructor(lv* a) => destructor((mr*)a);
+    internal static void destructor(lx* a) => destructor((mp*)a);
+    internal static ly* constructor(ly* a)
     {
-        fkq((mx*)a);
+        constructor((mx*)a);
         return a;
     }
 
-    internal static lz* ehh(lz* a)
+    internal static lz* constructor(lz* a)
     {
-        fkr((my*)a);
+        constructor((my*)a);
         return a;
     }
 
-    internal static ma* ehi(ma* a)
+    internal static ma* constructor(ma* a)
     {
-        fks((mz*)a);
+        constructor((mz*)a);
         return a;
     }
 
-    internal static mb* ehj(mb* a)
+    internal static mb* constructor(mb* a)
     {
-        fkt((na*)a);
+        constructor((na*)a);
         return a;
     }
 
-    internal static void ehk(nb* a) => fbf((il*)a);
-    internal static void ehl(nc* a) => fbf((il*)a);
-    internal static void ehm(zv* a) => fbf((il*)a);
-    internal static void ehn(zw* a) => fbf((il*)a);
-    internal static zx* eho(zx* a)
+    internal static void destructor(nb* a) => destructor((il*)a);
+    internal static void destructor(nc* a) => destructor((il*)a);
+    internal static void destructor(zv* a) => destructor((il*)a);
+    internal static void destructor(zw* a) => destructor((il*)a);
+    internal static zx* constructor(zx* a)
     {
-        fku((zy*)a);
+        constructor((zy*)a);
         return a;
     }
 
-    internal static nd* ehp(nd* a)
+    internal static nd* constructor(nd* a)
     {
-        fkv((nn*)a);
+        constructor((nn*)a);
         return a;
     }
 
-    internal static ne* ehq(ne* a)
+    internal static ne* constructor(ne* a)
     {
-        fkw((no*)a);
+        constructor((no*)a);
         return a;
     }
 
-    internal static nf* ehr(nf* a)
+    internal static nf* constructor(nf* a)
     {
-        fkx((np*)a);
+        constructor((np*)a);
         return a;
     }
 
-    internal static ng* ehs(ng* a)
+    internal static ng* constructor(ng* a)
     {
-        fky((nq*)a);
+        constructor((nq*)a);
         return a;
     }
 
-    internal static nh* eht(nh* a)
+    internal static nh* constructor(nh* a)
     {
-        fkz((nr*)a);
+        constructor((nr*)a);
         return a;
     }
 
-    internal static ni* ehu(ni* a)
+    internal static ni* constructor(ni* a)
     {
-        fla((ns*)a);
+        constructor((ns*)a);
         return a;
     }
 
-    internal static void ehv(nj* a) => fbf((il*)a);
-    internal static void ehw(nk* a) => fbf((il*)a);
+    internal static void destructor(nj* a) => destructor((il*)a);
+    internal static void destructor(nk* a) => destructor((il*)a);
 
-    internal static void ehx() => cim = flb(default(zs));
+    internal static void ehx() => cim = lookup(default(zs));
 
-    internal static void ehy(nt* a) => ezm((arg_to_python_base*)a);
-    internal static void ehz(nu* a) => ezm((arg_to_python_base*)a);
-    internal static void eib(nx* a) => fde((py_function_impl_base*)a);
-    internal static void eid(ny* a) => fde((py_function_impl_base*)a);
-    internal static void eif(nz* a) => fde((py_function_impl_base*)a);
-    internal static void eih(oa* a) => fde((py_function_impl_base*)a);
-    internal static void eij(ob* a) => fde((py_function_impl_base*)a);
-    internal static void eil(oc* a) => fde((py_function_impl_base*)a);
-    internal static void ein(od* a) => fde((py_function_impl_base*)a);
-    internal static void eip(oe* a) => fde((py_function_impl_base*)a);
-    internal static void eir(of* a) => fde((py_function_impl_base*)a);
-    internal static void eit(og* a) => fde((py_function_impl_base*)a);
-    internal static void eiv(oh* a) => fde((py_function_impl_base*)a);
-    internal static void eix(oi* a) => fde((py_function_impl_base*)a);
-    internal static void eiz(oj* a) => fde((py_function_impl_base*)a);
-    internal static void ejb(ok* a) => fde((py_function_impl_base*)a);
-    internal static void ejd(ol* a) => fde((py_function_impl_base*)a);
-    internal static void ejf(om* a) => fde((py_function_impl_base*)a);
-    internal static void ejh(oo* a) => fde((py_function_impl_base*)a);
-    internal static void ejr(DynamicAppDomain* a) => euv((ak*)a);
-    internal static void ejt(ow* a) => fde((py_function_impl_base*)a);
-    internal static void ejv(ox* a) => fde((py_function_impl_base*)a);
-    internal static void ejx(oy* a) => fde((py_function_impl_base*)a);
-    internal static void ejz(oz* a) => fde((py_function_impl_base*)a);
-    internal static void ekb(pa* a) => fde((py_function_impl_base*)a);
-    internal static void ekd(pb* a) => fde((py_function_impl_base*)a);
-    internal static void ekf(pc* a) => fde((py_function_impl_base*)a);
-    internal static void ekh(pd* a) => fde((py_function_impl_base*)a);
-    internal static void ekj(pe* a) => fde((py_function_impl_base*)a);
-    internal static void ekl(pf* a) => fde((py_function_impl_base*)a);
-    internal static void ekn(pg* a) => fde((py_function_impl_base*)a);
-    internal static void ekp(ph* a) => fde((py_function_impl_base*)a);
-    internal static void ekr(pj* a) => fde((py_function_impl_base*)a);
-    internal static void ekt(pk* a) => fde((py_function_impl_base*)a);
-    internal static void ekv(pl* a) => fde((py_function_impl_base*)a);
-    internal static void ekx(pm* a) => fde((py_function_impl_base*)a);
-    internal static void ekz(po* a) => fde((py_function_impl_base*)a);
-    internal static void elb(pp* a) => fde((py_function_impl_base*)a);
-    internal static void eld(pq* a) => fde((py_function_impl_base*)a);
-    internal static void elf(pr* a) => fde((py_function_impl_base*)a);
-    internal static void elh(ps* a) => fde((py_function_impl_base*)a);
-    internal static void eli(pu* a) => flc((py*)a);
-    internal static void elj(pv* a) => fld((pz*)a);
-    internal static void elx(zu* a) => ffz((instance_holder*)a);
-    internal static void elz(qa* a) => fde((py_function_impl_base*)a);
-    internal static void emb(qb* a) => fde((py_function_impl_base*)a);
-    internal static void emd(qc* a) => fde((py_function_impl_base*)a);
-    internal static void emf(qd* a) => fde((py_function_impl_base*)a);
-    internal static void emh(qe* a) => fde((py_function_impl_base*)a);
-    internal static void emj(qf* a) => fde((py_function_impl_base*)a);
-    internal static void eml(qg* a) => fde((py_function_impl_base*)a);
-    internal static void emn(qh* a) => fde((py_function_impl_base*)a);
-    internal static void emp(qi* a) => fde((py_function_impl_base*)a);
-    internal static void emr(qj* a) => fde((py_function_impl_base*)a);
-    internal static void emt(qk* a) => fde((py_function_impl_base*)a);
-    internal static void emv(ql* a) => fde((py_function_impl_base*)a);
-    internal static void emx(qm* a) => fde((py_function_impl_base*)a);
-    internal static void emz(qn* a) => fde((py_function_impl_base*)a);
-    internal static void enb(qo* a) => fde((py_function_impl_base*)a);
-    internal static void end(qp* a) => fde((py_function_impl_base*)a);
-    internal static void enf(qq* a) => fde((py_function_impl_base*)a);
-    internal static void enh(qr* a) => fde((py_function_impl_base*)a);
-    internal static void eni(qs* a) => fle((qw*)a);
-    internal static void enj(qt* a) => flf((qx*)a);
-    internal static void enk(qu* a) => fle((qw*)a);
-    internal static void enl(qv* a) => flf((qx*)a);
-    internal static void* enm(boost.python.list* a, uint A_0)
+    internal static void destructor(nt* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(nu* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(nx* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ny* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(nz* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oa* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ob* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oc* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(od* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oe* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(of* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(og* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oh* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oi* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oj* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ok* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ol* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(om* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oo* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(DynamicAppDomain* a) => destructor((basic_string*)a);
+    internal static void destructor(ow* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ox* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oy* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(oz* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pa* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pb* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pc* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pd* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pe* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pf* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pg* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ph* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pj* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pk* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pl* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pm* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(po* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pp* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pq* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pr* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ps* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(pu* a) => destructor((py*)a);
+    internal static void destructor(pv* a) => destructor((pz*)a);
+    internal static void destructor(zu* a) => destructor((instance_holder*)a);
+    internal static void destructor(qa* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qb* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qc* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qd* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qe* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qf* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qg* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qh* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qi* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qj* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qk* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ql* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qm* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qn* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qo* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qp* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qq* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qr* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qs* a) => destructor((qw*)a);
+    internal static void destructor(qt* a) => destructor((qx*)a);
+    internal static void destructor(qu* a) => destructor((qw*)a);
+    internal static void destructor(qv* a) => destructor((qx*)a);
+    internal static void* deleting_destructor(boost.python.list* a, uint flags)
     {
-        eth(a);
-        if ((A_0 & 1u) != 0u)
+        destructor(a);
+        if ((flags & 1u) != 0u)
             delete(a, 4u);
         return a;
     }
 
-    internal static void* enn(tuple* a, uint A_0)
+    internal static void* deleting_destructor(tuple* a, uint flags)
     {
-        etf(a);
-        if ((A_0 & 1u) != 0u)
+        destructor(a);
+        if ((flags & 1u) != 0u)
             delete(a, 4u);
         return a;
     }
 
-    internal static void enp(qy* a) => fde((py_function_impl_base*)a);
-    internal static void enr(qz* a) => fde((py_function_impl_base*)a);
-    internal static void ent(ra* a) => ffz((instance_holder*)a);
-    internal static void env(rd* a) => fde((py_function_impl_base*)a);
-    internal static void enx(re* a) => fde((py_function_impl_base*)a);
+    internal static void destructor(qy* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(qz* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(ra* a) => destructor((instance_holder*)a);
+    internal static void destructor(rd* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(re* a) => destructor((py_function_impl_base*)a);
 
-    internal static void* enz(ObjectHandle* a, uint A_0)
+    internal static void* deleting_destructor(ObjectHandle* a, uint flags)
     {
-        dox((hy*)((nint)a + 4));
-        if ((A_0 & 1u) != 0u)
+        destructor((gcroot_Object*)((nint)a + 4));
+        if ((flags & 1u) != 0u)
             delete(a, 8u);
         return a;
     }
 
-    internal static string dlh(sbyte* cstr) => new string(cstr);
+    internal static string to_string(sbyte* cstr) => new string(cstr);
 
     internal static void eom(aab* a)
     {
         aab* r = (aab*)((nint)a + 80);
         fli(r);
-        flm((ir*)r);
+        destructor((ir*)r);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool eps(DynamicObjectHandle* a, DynamicTypeHandle* b)
+    internal static bool is_assignable_to(DynamicObjectHandle* a, DynamicTypeHandle* b)
     {
-        Type r = dor((ht*)((nint)a + 8));
-        return dor((ht*)((nint)b + 8)).IsAssignableFrom(r) ? true : false;
+        Type r = target((gcroot_Type*)((nint)a + 8));
+        return target((gcroot_Type*)((nint)b + 8)).IsAssignableFrom(r) ? true : false;
     }
 
-    internal static void epw(ls* a) => fbf((il*)a);
-    internal static void epx(aae* a) => ezm((arg_to_python_base*)a);
-    internal static void epy(mm* a) => fbf((il*)a);
-    internal static void epz(aaf* a) => ezm((arg_to_python_base*)a);
-    internal static void eqb(aag* a) => fde((py_function_impl_base*)a);
-    internal static void eqd(aah* a) => fde((py_function_impl_base*)a);
-    internal static void eqe(aai* a) => fly((aak*)a);
-    internal static void eqf(aaj* a) => fly((aak*)a);
+    internal static void destructor(ls* a) => destructor((il*)a);
+    internal static void destructor(aae* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(mm* a) => destructor((il*)a);
+    internal static void destructor(aaf* a) => destructor((arg_to_python_base*)a);
+    internal static void destructor(aag* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(aah* a) => destructor((py_function_impl_base*)a);
+    internal static void destructor(aai* a) => destructor((aak*)a);
+    internal static void destructor(aaj* a) => destructor((aak*)a);
 
-    internal static void* eqg(DynamicObjectHandle* a, uint A_0)
+    internal static void* deleting_destructor(DynamicObjectHandle* a, uint flags)
     {
-        dmi(a);
-        if ((A_0 & 1u) != 0u)
+        destructor(a);
+        if ((flags & 1u) != 0u)
             delete(a, 24u);
         return a;
     }
 
-    internal static void eqi(rb* a) => ffz((instance_holder*)a);
+    internal static void destructor(rb* a) => destructor((instance_holder*)a);
 
-    internal static void eqj(Exception innerException, Exception nestedException)
+    internal static void throw_nested_module_load_exception(Exception innerException, Exception nestedException)
     => throw new d.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
 
-    internal static void eqk(string errorMessage) => throw new d.ModuleLoadException(errorMessage);
-    internal static void eqk(string errorMessage, Exception innerException) => throw new d.ModuleLoadException(errorMessage, innerException);
-    internal static void eql(EventHandler handler) => d.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+    internal static void throw_module_load_exception(string errorMessage) => throw new d.ModuleLoadException(errorMessage);
+    internal static void throw_module_load_exception(string errorMessage, Exception innerException) => throw new d.ModuleLoadException(errorMessage, innerException);
+    internal static void register_module_uninitializer(EventHandler handler) => d.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
 
     [SecuritySafeCritical]
-    internal static Guid eqm(_GUID* guid)
+    internal static Guid from_guid(_GUID* guid)
     {
         Guid r = new Guid(*(uint*)guid, *(ushort*)((nint)guid + 4), *(ushort*)((nint)guid + 6), *(byte*)((nint)guid + 8), *(byte*)((nint)guid + 9), *(byte*)((nint)guid + 10), *(byte*)((nint)guid + 11), *(byte*)((nint)guid + 12), *(byte*)((nint)guid + 13), *(byte*)((nint)guid + 14), *(byte*)((nint)guid + 15));
         return r;
@@ -418,7 +418,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static int eqp(void* cookie)
+    internal static int do_nothing(void* cookie)
     {
         GC.KeepAlive(int.MaxValue);
         return 0;
@@ -426,10 +426,10 @@ internal unsafe partial class Module1
 
     [SecuritySafeCritical]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool eqs()
+    internal static bool needs_initialization()
     {
         int r;
-        if (eqq() && !djo || eqr() && !djv && __scrt_current_native_startup_state == __scrt_native_startup_state.__scrt_native_startup_not_started)
+        if (has_per_process() && !per_process_initialized || has_native() && !native_initialized && __scrt_current_native_startup_state == __scrt_native_startup_state.__scrt_native_startup_not_started)
             r = 1;
         else
             r = 0;
@@ -438,8 +438,8 @@ internal unsafe partial class Module1
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool eqt() => djm;
-    internal static void eqv() => djq = 0;
-    internal static void eqw() => djk = 0;
+    internal static void eqv() => app_domain_initialized = 0;
+    internal static void eqw() => app_domain_uninitialized = 0;
     internal static void eqx() => djt = false;
     internal static void eqy() => dju = d.Progress.NotInitialized;
     internal static void eqz() => djr = d.Progress.NotInitialized;
@@ -447,81 +447,81 @@ internal unsafe partial class Module1
     internal static void erb() => djl = d.Progress.NotInitialized;
 
     [SecuritySafeCritical]
-    internal static void erd(d.LanguageSupport* a)
+    internal static void initialize_default_app_domain(d.LanguageSupport* a)
     {
-        err((hu*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        equ();
+        assign((gcroot_String*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        initialize_default_domain();
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void erh(d.LanguageSupport* a)
+    internal static void initialize_uninitializer(d.LanguageSupport* a)
     {
-        err((hu*)a, "The C++ module failed to load during registration for the unload events.\n");
-        eql(erm);
+        assign((gcroot_String*)a, "The C++ module failed to load during registration for the unload events.\n");
+        register_module_uninitializer(domain_unload);
     }
 
     [SecurityCritical]
-    internal static void erj() => _app_exit_callback();
+    internal static void uninitialize_app_domain() => _app_exit_callback();
 
     [SecurityCritical]
-    internal static int erk(void* cookie)
+    internal static int _uninitialize_default_domain(void* cookie)
     {
         _exit_callback();
-        djo = false;
-        if (djs)
+        per_process_initialized = false;
+        if (native_initialized_by_start)
         {
             _cexit();
             __scrt_current_native_startup_state = __scrt_native_startup_state.__scrt_native_startup_not_started;
-            djs = false;
+            native_initialized_by_start = false;
         }
-        djv = false;
+        native_initialized = false;
         return 0;
     }
 
     [PrePrepareMethod]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityCritical]
-    internal static void erm(object A_0, EventArgs A_1)
+    internal static void domain_unload(object sender, EventArgs e)
     {
-        if (djq != 0 && Interlocked.Exchange(ref djk, 1) == 0)
+        if (app_domain_initialized != 0 && Interlocked.Exchange(ref app_domain_uninitialized, 1) == 0)
         {
-            bool r = Interlocked.Decrement(ref djp) == 0;
-            erj();
+            bool r = Interlocked.Decrement(ref load_count) == 0;
+            uninitialize_app_domain();
             if (r)
-                erl();
+                uninitialize_default_domain();
         }
     }
 
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityCritical]
-    internal static void ern(d.LanguageSupport* a, Exception innerException)
+    internal static void cleanup(d.LanguageSupport* a, Exception innerException)
     {
         try
         {
-            bool r = Interlocked.Decrement(ref djp) == 0;
-            erj();
+            bool r = Interlocked.Decrement(ref load_count) == 0;
+            uninitialize_app_domain();
             if (r)
-                erl();
+                uninitialize_default_domain();
         }
         catch (Exception nestedException)
         {
-            eqj(innerException, nestedException);
+            throw_nested_module_load_exception(innerException, nestedException);
         }
         catch
         {
-            eqj(innerException, null);
+            throw_nested_module_load_exception(innerException, null);
         }
     }
 
     [SecurityCritical]
-    internal static d.LanguageSupport* ero(d.LanguageSupport* a)
+    internal static d.LanguageSupport* constructor(d.LanguageSupport* a)
     {
-        doo((hu*)a);
+        constructor((gcroot_String*)a);
         return a;
     }
 
     [SecurityCritical]
-    internal static void erp(d.LanguageSupport* a) => don((hu*)a);
+    internal static void destructor(d.LanguageSupport* a) => destructor((gcroot_String*)a);
 }

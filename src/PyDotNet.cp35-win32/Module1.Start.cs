@@ -23,36 +23,36 @@ internal unsafe partial class Module1
         eqz();
         era();
         erb();
-        erc(__xc_mp);
+        initialize(__xc_mp);
     }
 
     // Loads the module, each stage under its load error message; a failure cleans up and fails
     // the load with a ModuleLoadException that carries the stage's message.
     [SecurityCritical]
-    internal static void erc(Action[] initializers)
+    internal static void initialize(Action[] initializers)
     {
         d.LanguageSupport a;
-        ero(&a);
+        constructor(&a);
         try
         {
-            Interlocked.Increment(ref djp);
-            if (eqs())
-                erd(&a);
-            err((hu*)&a, "The C++ module failed to load during process initialization.\n");
+            Interlocked.Increment(ref load_count);
+            if (needs_initialization())
+                initialize_default_app_domain(&a);
+            assign((gcroot_String*)&a, "The C++ module failed to load during process initialization.\n");
             foreach (Action i in initializers)
                 i();
-            djo = true;
-            djq = 1;
-            erh(&a);
+            per_process_initialized = true;
+            app_domain_initialized = 1;
+            initialize_uninitializer(&a);
         }
         catch (Exception e)
         {
-            ern(&a, e);
-            eqk(dwk((hu*)&a), e);
+            cleanup(&a, e);
+            throw_module_load_exception(target((gcroot_String*)&a), e);
         }
         finally
         {
-            erp(&a);
+            destructor(&a);
         }
     }
 }

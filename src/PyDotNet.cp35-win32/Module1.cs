@@ -1,225 +1,225 @@
 internal unsafe partial class Module1
 {
-    internal static unsafe string dlh(std.ak* str)
+    internal static unsafe string to_string(std.basic_string* str)
     {
-        return new string(eut(str));
+        return new string(c_str(str));
     }
     
-    internal static unsafe void dlj(boost.python.fr* a)
+    internal static unsafe void destructor(boost.python.fr* a)
     {
-        evf((boost.python.converter.ja*)((nint)a + 8));
+        destructor((boost.python.converter.ja*)((nint)a + 8));
     }
     
-    internal static unsafe void dlk(boost.python.converter.fs* a)
+    internal static unsafe void destructor(boost.python.converter.fs* a)
     {
-        evf((boost.python.converter.ja*)((nint)a + 8));
+        destructor((boost.python.converter.ja*)((nint)a + 8));
     }
     
-    internal static unsafe void dll(boost.python.ft* a)
+    internal static unsafe void destructor(boost.python.ft* a)
     {
-        evh((boost.python.converter.jb*)((nint)a + 4));
+        destructor((boost.python.converter.jb*)((nint)a + 4));
     }
     
-    internal static unsafe void dlm(boost.python.converter.fu* a)
+    internal static unsafe void destructor(boost.python.converter.fu* a)
     {
-        evh((boost.python.converter.jb*)((nint)a + 4));
+        destructor((boost.python.converter.jb*)((nint)a + 4));
     }
     
-    internal static unsafe void dln(boost.python.fv* a)
+    internal static unsafe void destructor(boost.python.fv* a)
     {
-        evk((boost.python.converter.jc*)((nint)a + 8));
+        destructor((boost.python.converter.jc*)((nint)a + 8));
     }
     
-    internal static unsafe void dlo(boost.python.converter.fw* a)
+    internal static unsafe void destructor(boost.python.converter.fw* a)
     {
-        evk((boost.python.converter.jc*)((nint)a + 8));
+        destructor((boost.python.converter.jc*)((nint)a + 8));
     }
     
-    internal static unsafe void dlp(boost.python.fx* a)
+    internal static unsafe void destructor(boost.python.fx* a)
     {
-        evm((boost.python.converter.jd*)((nint)a + 4));
+        destructor((boost.python.converter.jd*)((nint)a + 4));
     }
     
-    internal static unsafe void dlq(boost.python.converter.fy* a)
+    internal static unsafe void destructor(boost.python.converter.fy* a)
     {
-        evm((boost.python.converter.jd*)((nint)a + 4));
+        destructor((boost.python.converter.jd*)((nint)a + 4));
     }
     
-    internal static unsafe void dlr(boost.python.fz* a)
+    internal static unsafe void destructor(boost.python.fz* a)
     {
-        evp((boost.python.converter.je*)((nint)a + 4));
+        destructor((boost.python.converter.je*)((nint)a + 4));
     }
     
-    internal static unsafe void dls(boost.python.converter.ga* a)
+    internal static unsafe void destructor(boost.python.converter.ga* a)
     {
-        evp((boost.python.converter.je*)((nint)a + 4));
+        destructor((boost.python.converter.je*)((nint)a + 4));
     }
     
-    internal static unsafe boost.python.api.@object* dlu(boost.python.api.@object* a, boost.python.api.@object* A_0)
+    internal static unsafe boost.python.api.@object* assign(boost.python.api.@object* a, boost.python.api.@object* source)
     {
-        esy((boost.python.api.object_base*)a, (boost.python.api.object_base*)A_0);
+        assign((boost.python.api.object_base*)a, (boost.python.api.object_base*)source);
         return a;
     }
     
-    internal static unsafe void dlv(std.ak* text)
+    internal static unsafe void write_line(std.basic_string* text)
     {
-        string a = new string(eut(text));
+        string a = new string(c_str(text));
         System.Console.Out.WriteLine(a);
     }
     
-    internal static unsafe int dly(InteropPython.ObjectHandle* a)
+    internal static unsafe int hash_code(InteropPython.ObjectHandle* a)
     {
-        return dov((hy*)((nint)a + 4)).GetHashCode();
+        return target((gcroot_Object*)((nint)a + 4)).GetHashCode();
     }
     
-    internal static unsafe void dlz(InteropPython.ObjectHandle* a)
+    internal static unsafe void destructor(InteropPython.ObjectHandle* a)
     {
-        dox((hy*)((nint)a + 4));
+        destructor((gcroot_Object*)((nint)a + 4));
     }
     
-    internal static unsafe int dmg(InteropPython.DynamicObjectHandle* a)
+    internal static unsafe int hash_code(InteropPython.DynamicObjectHandle* a)
     {
         InteropPython.DynamicObjectHandle* b;
         InteropPython.DynamicObjectHandle* r = ((InteropPython.DynamicObjectHandle*)((nint)a + 4));
-        if ((dov((hy*)r) == null))
+        if ((target((gcroot_Object*)r) == null))
         {
             b = ((InteropPython.DynamicObjectHandle*)((nint)a + 8));
-            if ((dor((ht*)b) == null))
+            if ((target((gcroot_Type*)b) == null))
             {
                 return 0;
             }
-            return doq((ht*)b).GetHashCode();
+            return deref((gcroot_Type*)b).GetHashCode();
         }
-        return dov((hy*)r).GetHashCode();
+        return target((gcroot_Object*)r).GetHashCode();
     }
     
-    internal static unsafe void dmh(std.gc* a)
+    internal static unsafe void destructor(std.gc* a)
     {
-        etz((std.hx*)a);
+        destructor((std.hx*)a);
     }
     
-    internal static unsafe System.Reflection.ParameterInfo[] dmr(InteropPython.DynamicMethodInvoker* a)
+    internal static unsafe System.Reflection.ParameterInfo[] parameters(InteropPython.DynamicMethodInvoker* a)
     {
-        return dok((hp*)((nint)a + 12)).GetParameters();
+        return deref((gcroot_MethodInfo*)((nint)a + 12)).GetParameters();
     }
     
-    internal static unsafe System.Type dmt(InteropPython.DynamicMethodInvoker* a)
+    internal static unsafe System.Type declaring_type(InteropPython.DynamicMethodInvoker* a)
     {
-        return dok((hp*)((nint)a + 12)).DeclaringType;
+        return deref((gcroot_MethodInfo*)((nint)a + 12)).DeclaringType;
     }
     
-    internal static unsafe object dmu(InteropPython.DynamicMethodInvoker* a)
+    internal static unsafe object method_info(InteropPython.DynamicMethodInvoker* a)
     {
-        return dol((hp*)((nint)a + 12));
+        return target((gcroot_MethodInfo*)((nint)a + 12));
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool dmw(InteropPython.DynamicMethodInvoker* a)
+    internal static unsafe bool is_static(InteropPython.DynamicMethodInvoker* a)
     {
-        return dok((hp*)((nint)a + 12)).IsStatic;
+        return deref((gcroot_MethodInfo*)((nint)a + 12)).IsStatic;
     }
     
-    internal static unsafe System.Reflection.ParameterInfo[] dnc(InteropPython.DynamicConstructorInvoker* a)
+    internal static unsafe System.Reflection.ParameterInfo[] parameters(InteropPython.DynamicConstructorInvoker* a)
     {
-        return dog((hn*)((nint)a + 12)).GetParameters();
+        return deref((gcroot_ConstructorInfo*)((nint)a + 12)).GetParameters();
     }
     
-    internal static unsafe object dne(InteropPython.DynamicConstructorInvoker* a)
+    internal static unsafe object constructor_info(InteropPython.DynamicConstructorInvoker* a)
     {
-        return doh((hn*)((nint)a + 12));
+        return target((gcroot_ConstructorInfo*)((nint)a + 12));
     }
     
-    internal static unsafe System.Type dnf(InteropPython.DynamicConstructorInvoker* a)
+    internal static unsafe System.Type declaring_type(InteropPython.DynamicConstructorInvoker* a)
     {
-        return dog((hn*)((nint)a + 12)).DeclaringType;
+        return deref((gcroot_ConstructorInfo*)((nint)a + 12)).DeclaringType;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool dnh(InteropPython.DynamicConstructorInvoker* a)
+    internal static unsafe bool is_static(InteropPython.DynamicConstructorInvoker* a)
     {
         return true;
     }
     
-    internal static unsafe void dnn(InteropPython.DynamicTypeHandle.CreateValueTypeInstance* a)
+    internal static unsafe void destructor(InteropPython.DynamicTypeHandle.CreateValueTypeInstance* a)
     {
-        dos((ht*)a);
+        destructor((gcroot_Type*)a);
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe InteropPython.DynamicTypeHandle.CreateValueTypeInstance* dno(InteropPython.DynamicTypeHandle.CreateValueTypeInstance* a, InteropPython.DynamicTypeHandle.CreateValueTypeInstance* A_0)
+    internal static unsafe InteropPython.DynamicTypeHandle.CreateValueTypeInstance* assign(InteropPython.DynamicTypeHandle.CreateValueTypeInstance* a, InteropPython.DynamicTypeHandle.CreateValueTypeInstance* source)
     {
-        dot((ht*)a, (ht*)A_0);
+        assign((gcroot_Type*)a, (gcroot_Type*)source);
         return a;
     }
     
-    internal static unsafe void dnp(boost._bi.gm* a)
+    internal static unsafe void destructor(boost._bi.gm* a)
     {
         boost._bi.go* b = ((boost._bi.go*)((nint)a + 4));
-        dos((ht*)b);
+        destructor((gcroot_Type*)b);
     }
     
-    internal static unsafe void dnr(boost._bi.go* a)
+    internal static unsafe void destructor(boost._bi.go* a)
     {
-        dos((ht*)a);
-    }
-    
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost._bi.go* dns(boost._bi.go* a, boost._bi.go* A_0)
-    {
-        dot((ht*)a, (ht*)A_0);
-        return a;
-    }
-    
-    internal static unsafe void dnt(boost._bi.gp* a)
-    {
-        dos((ht*)a);
-    }
-    
-    internal static unsafe void dnu(boost._bi.gq* a)
-    {
-        dos((ht*)a);
+        destructor((gcroot_Type*)a);
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost._bi.gq* dnv(boost._bi.gq* a, boost._bi.gq* A_0)
+    internal static unsafe boost._bi.go* assign(boost._bi.go* a, boost._bi.go* source)
     {
-        dot((ht*)a, (ht*)A_0);
+        assign((gcroot_Type*)a, (gcroot_Type*)source);
         return a;
     }
     
-    internal static unsafe void dnw(std.gs* a)
+    internal static unsafe void destructor(boost._bi.gp* a)
     {
-        ets((std.hg*)a);
+        destructor((gcroot_Type*)a);
     }
     
-    internal static unsafe void dnx(std.gt* a)
+    internal static unsafe void destructor(boost._bi.gq* a)
     {
-        etr((std.hd*)a);
+        destructor((gcroot_Type*)a);
     }
     
-    internal static unsafe void dny(InteropPython.DynamicNamespace* a)
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe boost._bi.gq* assign(boost._bi.gq* a, boost._bi.gq* source)
     {
-        euv((std.ak*)a);
+        assign((gcroot_Type*)a, (gcroot_Type*)source);
+        return a;
     }
     
-    internal static unsafe void dob(InteropPython.DynamicObjectDetail.ConversionToManaged* args)
+    internal static unsafe void destructor(std.gs* a)
     {
-        System.Type a = dor((ht*)((nint)args + 8));
-        dow((hy*)((nint)args + 4), doc((boost.python.api.@object*)args, a));
+        destructor((std.hg*)a);
     }
     
-    internal static unsafe void dod(boost.python.api.gw* a)
+    internal static unsafe void destructor(std.gt* a)
     {
-        esx((boost.python.api.@object*)a);
+        destructor((std.hd*)a);
     }
     
-    internal static unsafe void doe(boost.python.dict* a)
+    internal static unsafe void destructor(InteropPython.DynamicNamespace* a)
     {
-        etg((boost.python.detail.dict_base*)a);
+        destructor((std.basic_string*)a);
+    }
+    
+    internal static unsafe void python_to_object(InteropPython.DynamicObjectDetail.ConversionToManaged* args)
+    {
+        System.Type a = target((gcroot_Type*)((nint)args + 8));
+        assign((gcroot_Object*)((nint)args + 4), to_managed_object((boost.python.api.@object*)args, a));
+    }
+    
+    internal static unsafe void destructor(boost.python.api.gw* a)
+    {
+        destructor((boost.python.api.@object*)a);
+    }
+    
+    internal static unsafe void destructor(boost.python.dict* a)
+    {
+        destructor((boost.python.detail.dict_base*)a);
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe System.Reflection.ConstructorInfo dog(hn* a)
+    internal static unsafe System.Reflection.ConstructorInfo deref(gcroot_ConstructorInfo* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -227,7 +227,7 @@ internal unsafe partial class Module1
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe System.Reflection.ConstructorInfo doh(hn* a)
+    internal static unsafe System.Reflection.ConstructorInfo target(gcroot_ConstructorInfo* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -236,7 +236,7 @@ internal unsafe partial class Module1
     
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void doi(hn* a)
+    internal static unsafe void destructor(gcroot_ConstructorInfo* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -245,7 +245,7 @@ internal unsafe partial class Module1
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe hn* doj(hn* a, hn* r)
+    internal static unsafe gcroot_ConstructorInfo* assign(gcroot_ConstructorInfo* a, gcroot_ConstructorInfo* r)
     {
         nint b = new System.IntPtr(*(int*)r);
         System.IntPtr t;
@@ -256,7 +256,7 @@ internal unsafe partial class Module1
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe System.Reflection.MethodInfo dok(hp* a)
+    internal static unsafe System.Reflection.MethodInfo deref(gcroot_MethodInfo* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -264,7 +264,7 @@ internal unsafe partial class Module1
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe System.Reflection.MethodInfo dol(hp* a)
+    internal static unsafe System.Reflection.MethodInfo target(gcroot_MethodInfo* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -273,7 +273,7 @@ internal unsafe partial class Module1
     
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void dom(hp* a)
+    internal static unsafe void destructor(gcroot_MethodInfo* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -283,7 +283,7 @@ internal unsafe partial class Module1
     
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void don(hu* a)
+    internal static unsafe void destructor(gcroot_String* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -292,7 +292,7 @@ internal unsafe partial class Module1
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe hu* doo(hu* a, hu* r)
+    internal static unsafe gcroot_String* assign(gcroot_String* a, gcroot_String* r)
     {
         nint b = new System.IntPtr(*(int*)r);
         System.IntPtr t;
@@ -304,7 +304,7 @@ internal unsafe partial class Module1
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Security.SecurityCritical()]
-    internal static unsafe void dop(hv* a)
+    internal static unsafe void destructor(gcroot_IEnumerator* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -313,7 +313,7 @@ internal unsafe partial class Module1
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe System.Type doq(ht* a)
+    internal static unsafe System.Type deref(gcroot_Type* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -321,7 +321,7 @@ internal unsafe partial class Module1
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe System.Type dor(ht* a)
+    internal static unsafe System.Type target(gcroot_Type* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -330,7 +330,7 @@ internal unsafe partial class Module1
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Security.SecurityCritical()]
-    internal static unsafe void dos(ht* a)
+    internal static unsafe void destructor(gcroot_Type* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -339,7 +339,7 @@ internal unsafe partial class Module1
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe ht* dot(ht* a, ht* r)
+    internal static unsafe gcroot_Type* assign(gcroot_Type* a, gcroot_Type* r)
     {
         nint b = new System.IntPtr(*(int*)r);
         System.IntPtr t;
@@ -351,7 +351,7 @@ internal unsafe partial class Module1
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe ht* dot(ht* a)
+    internal static unsafe gcroot_Type* constructor(gcroot_Type* a)
     {
         System.IntPtr b = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(null)));
         *((int*)(a)) = ((int)(b.ToPointer()));
@@ -359,7 +359,7 @@ internal unsafe partial class Module1
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe object dou(hy* a)
+    internal static unsafe object deref(gcroot_Object* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -367,7 +367,7 @@ internal unsafe partial class Module1
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe object dov(hy* a)
+    internal static unsafe object target(gcroot_Object* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -376,7 +376,7 @@ internal unsafe partial class Module1
     
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe hy* dow(hy* a, object t)
+    internal static unsafe gcroot_Object* assign(gcroot_Object* a, object t)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -386,7 +386,7 @@ internal unsafe partial class Module1
     
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void dox(hy* a)
+    internal static unsafe void destructor(gcroot_Object* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
@@ -395,7 +395,7 @@ internal unsafe partial class Module1
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe hy* doy(hy* a, hy* r)
+    internal static unsafe gcroot_Object* assign(gcroot_Object* a, gcroot_Object* r)
     {
         nint b = new System.IntPtr(*(int*)r);
         System.IntPtr t;
@@ -407,88 +407,88 @@ internal unsafe partial class Module1
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe hy* doy(hy* a)
+    internal static unsafe gcroot_Object* constructor(gcroot_Object* a)
     {
         System.IntPtr b = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(null)));
         *((int*)(a)) = ((int)(b.ToPointer()));
         return a;
     }
     
-    internal static unsafe void doz(System.Type typ, InteropPython.DynamicObjectDetail.ConversionFromManaged* args)
+    internal static unsafe void to_python(System.Type typ, InteropPython.DynamicObjectDetail.ConversionFromManaged* args)
     {
         if (typ.Equals(typeof(byte)))
         {
-            dqc(exk(args));
+            byte_to_python(exk(args));
         }
         else
         {
             if (typ.Equals(typeof(ushort)))
             {
-                dqb(exk(args));
+                uint16_to_python(exk(args));
             }
             else
             {
                 if (typ.Equals(typeof(uint)))
                 {
-                    dqa(exk(args));
+                    uint32_to_python(exk(args));
                 }
                 else
                 {
                     if (typ.Equals(typeof(ulong)))
                     {
-                        dpz(exk(args));
+                        uint64_to_python(exk(args));
                     }
                     else
                     {
                         if (typ.Equals(typeof(sbyte)))
                         {
-                            dpy(exk(args));
+                            sbyte_to_python(exk(args));
                         }
                         else
                         {
                             if (typ.Equals(typeof(short)))
                             {
-                                dpx(exk(args));
+                                int16_to_python(exk(args));
                             }
                             else
                             {
                                 if (typ.Equals(typeof(int)))
                                 {
-                                    dpw(exk(args));
+                                    int32_to_python(exk(args));
                                 }
                                 else
                                 {
                                     if (typ.Equals(typeof(long)))
                                     {
-                                        dpv(exk(args));
+                                        int64_to_python(exk(args));
                                     }
                                     else
                                     {
                                         if (typ.Equals(typeof(bool)))
                                         {
-                                            dpu(exk(args));
+                                            boolean_to_python(exk(args));
                                         }
                                         else
                                         {
                                             if (typ.Equals(typeof(double)))
                                             {
-                                                dpt(exk(args));
+                                                double_to_python(exk(args));
                                             }
                                             else
                                             {
                                                 if (typ.Equals(typeof(float)))
                                                 {
-                                                    dps(exk(args));
+                                                    single_to_python(exk(args));
                                                 }
                                                 else
                                                 {
                                                     if (typ.Equals(typeof(string)))
                                                     {
-                                                        dpr(exk(args));
+                                                        string_to_python(exk(args));
                                                     }
                                                     else
                                                     {
-                                                        dpq(exk(args));
+                                                        object_to_python(exk(args));
                                                     }
                                                 }
                                             }
@@ -503,81 +503,81 @@ internal unsafe partial class Module1
         }
     }
     
-    internal static unsafe void dpa(System.Type typ, InteropPython.DynamicObjectDetail.ConversionToManaged* args)
+    internal static unsafe void to_managed(System.Type typ, InteropPython.DynamicObjectDetail.ConversionToManaged* args)
     {
         if (typ.Equals(typeof(byte)))
         {
-            dpp(exl(args));
+            python_to_byte(exl(args));
         }
         else
         {
             if (typ.Equals(typeof(ushort)))
             {
-                dpo(exl(args));
+                python_to_uint16(exl(args));
             }
             else
             {
                 if (typ.Equals(typeof(uint)))
                 {
-                    dpn(exl(args));
+                    python_to_uint32(exl(args));
                 }
                 else
                 {
                     if (typ.Equals(typeof(ulong)))
                     {
-                        dpm(exl(args));
+                        python_to_uint64(exl(args));
                     }
                     else
                     {
                         if (typ.Equals(typeof(sbyte)))
                         {
-                            dpl(exl(args));
+                            python_to_sbyte(exl(args));
                         }
                         else
                         {
                             if (typ.Equals(typeof(short)))
                             {
-                                dpk(exl(args));
+                                python_to_int16(exl(args));
                             }
                             else
                             {
                                 if (typ.Equals(typeof(int)))
                                 {
-                                    dpj(exl(args));
+                                    python_to_int32(exl(args));
                                 }
                                 else
                                 {
                                     if (typ.Equals(typeof(long)))
                                     {
-                                        dpi(exl(args));
+                                        python_to_int64(exl(args));
                                     }
                                     else
                                     {
                                         if (typ.Equals(typeof(bool)))
                                         {
-                                            dph(exl(args));
+                                            python_to_boolean(exl(args));
                                         }
                                         else
                                         {
                                             if (typ.Equals(typeof(double)))
                                             {
-                                                dpg(exl(args));
+                                                python_to_double(exl(args));
                                             }
                                             else
                                             {
                                                 if (typ.Equals(typeof(float)))
                                                 {
-                                                    dpf(exl(args));
+                                                    python_to_single(exl(args));
                                                 }
                                                 else
                                                 {
                                                     if (typ.Equals(typeof(string)))
                                                     {
-                                                        dpe(exl(args));
+                                                        python_to_string(exl(args));
                                                     }
                                                     else
                                                     {
-                                                        dob(exl(args));
+                                                        python_to_object(exl(args));
                                                     }
                                                 }
                                             }
@@ -592,215 +592,215 @@ internal unsafe partial class Module1
         }
     }
     
-    internal static unsafe void dpc(boost.algorithm.is_iequal* a)
+    internal static unsafe void destructor(boost.algorithm.is_iequal* a)
     {
-        esu((std.locale*)a);
+        destructor((std.locale*)a);
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.algorithm.is_iequal* dpd(boost.algorithm.is_iequal* a, boost.algorithm.is_iequal* A_0)
+    internal static unsafe boost.algorithm.is_iequal* assign(boost.algorithm.is_iequal* a, boost.algorithm.is_iequal* source)
     {
-        est((std.locale*)a, (std.locale*)A_0);
+        assign((std.locale*)a, (std.locale*)source);
         return a;
     }
     
-    internal static unsafe void dqd(boost.python.kk* a)
+    internal static unsafe void destructor(boost.python.kk* a)
     {
-        exo((boost.python.converter.ky*)((nint)a + 4));
+        destructor((boost.python.converter.ky*)((nint)a + 4));
     }
     
-    internal static unsafe void dqe(boost.python.kl* a)
+    internal static unsafe void destructor(boost.python.kl* a)
     {
-        exr((boost.python.converter.kz*)((nint)a + 8));
+        destructor((boost.python.converter.kz*)((nint)a + 8));
     }
     
-    internal static unsafe void dqf(boost.python.km* a)
+    internal static unsafe void destructor(boost.python.km* a)
     {
-        exu((boost.python.converter.la*)((nint)a + 4));
+        destructor((boost.python.converter.la*)((nint)a + 4));
     }
     
-    internal static unsafe void dqg(boost.python.kn* a)
+    internal static unsafe void destructor(boost.python.kn* a)
     {
-        exx((boost.python.converter.lb*)((nint)a + 8));
+        destructor((boost.python.converter.lb*)((nint)a + 8));
     }
     
-    internal static unsafe void dqh(boost.python.ko* a)
+    internal static unsafe void destructor(boost.python.ko* a)
     {
-        eya((boost.python.converter.lc*)((nint)a + 4));
+        destructor((boost.python.converter.lc*)((nint)a + 4));
     }
     
-    internal static unsafe void dqi(boost.python.kp* a)
+    internal static unsafe void destructor(boost.python.kp* a)
     {
-        eyd((boost.python.converter.ld*)((nint)a + 4));
+        destructor((boost.python.converter.ld*)((nint)a + 4));
     }
     
-    internal static unsafe void dqj(boost.python.kq* a)
+    internal static unsafe void destructor(boost.python.kq* a)
     {
-        eyg((boost.python.converter.le*)((nint)a + 4));
+        destructor((boost.python.converter.le*)((nint)a + 4));
     }
     
-    internal static unsafe void dqk(boost.python.converter.kr* a)
+    internal static unsafe void destructor(boost.python.converter.kr* a)
     {
-        exo((boost.python.converter.ky*)((nint)a + 4));
+        destructor((boost.python.converter.ky*)((nint)a + 4));
     }
     
-    internal static unsafe void dql(boost.python.converter.ks* a)
+    internal static unsafe void destructor(boost.python.converter.ks* a)
     {
-        exr((boost.python.converter.kz*)((nint)a + 8));
+        destructor((boost.python.converter.kz*)((nint)a + 8));
     }
     
-    internal static unsafe void dqm(boost.python.converter.kt* a)
+    internal static unsafe void destructor(boost.python.converter.kt* a)
     {
-        exu((boost.python.converter.la*)((nint)a + 4));
+        destructor((boost.python.converter.la*)((nint)a + 4));
     }
     
-    internal static unsafe void dqn(boost.python.converter.ku* a)
+    internal static unsafe void destructor(boost.python.converter.ku* a)
     {
-        exx((boost.python.converter.lb*)((nint)a + 8));
+        destructor((boost.python.converter.lb*)((nint)a + 8));
     }
     
-    internal static unsafe void dqo(boost.python.converter.kv* a)
+    internal static unsafe void destructor(boost.python.converter.kv* a)
     {
-        eya((boost.python.converter.lc*)((nint)a + 4));
+        destructor((boost.python.converter.lc*)((nint)a + 4));
     }
     
-    internal static unsafe void dqp(boost.python.converter.kw* a)
+    internal static unsafe void destructor(boost.python.converter.kw* a)
     {
-        eyd((boost.python.converter.ld*)((nint)a + 4));
+        destructor((boost.python.converter.ld*)((nint)a + 4));
     }
     
-    internal static unsafe void dqq(boost.python.converter.kx* a)
+    internal static unsafe void destructor(boost.python.converter.kx* a)
     {
-        eyg((boost.python.converter.le*)((nint)a + 4));
+        destructor((boost.python.converter.le*)((nint)a + 4));
     }
     
     internal static unsafe void drc()
     {
         boost.dj a;
-        anm = ezb(a);
+        anm = lookup(a);
     }
     
     internal static unsafe void drd()
     {
         boost.dk a;
-        aot = ezc(a);
+        aot = lookup(a);
     }
     
     internal static unsafe void dre()
     {
         boost.dl a;
-        aic = ezd(a);
+        aic = lookup(a);
     }
     
     internal static unsafe void drf()
     {
         boost.dm a;
-        apl = eze(a);
+        apl = lookup(a);
     }
     
     internal static unsafe void drg()
     {
         boost.dn a;
-        afw = ezf(a);
+        afw = lookup(a);
     }
     
     internal static unsafe void drh()
     {
         boost.dp a;
-        aja = ezg(a);
+        aja = lookup(a);
     }
     
     internal static unsafe void dri()
     {
         boost.dq a;
-        afo = ezh(a);
+        afo = lookup(a);
     }
     
     internal static unsafe void drj()
     {
         boost.dr a;
-        ajm = ezi(a);
+        ajm = lookup(a);
     }
     
     internal static unsafe void drk()
     {
         boost.ds a;
-        aht = ezj(a);
+        aht = lookup(a);
     }
     
     internal static unsafe void drl()
     {
         boost.dt a;
-        apn = ezk(a);
+        apn = lookup(a);
     }
     
     internal static unsafe void drm()
     {
         boost.du a;
-        aom = ezl(a);
+        aom = lookup(a);
     }
     
     internal static unsafe void drn()
     {
         boost.dw a;
-        aps = ezt(a);
+        aps = lookup(a);
     }
     
     internal static unsafe void dro()
     {
         boost.dx a;
-        aks = ezu(a);
+        aks = lookup(a);
     }
     
     internal static unsafe void drp()
     {
         boost.dy a;
-        ahe = ezv(a);
+        ahe = lookup(a);
     }
     
     internal static unsafe void drq()
     {
         boost.dz a;
-        agn = ezw(a);
+        agn = lookup(a);
     }
     
     internal static unsafe void drr()
     {
         boost.ea a;
-        anp = ezx(a);
+        anp = lookup(a);
     }
     
     internal static unsafe void drs()
     {
         boost.eb a;
-        aiq = ezy(a);
+        aiq = lookup(a);
     }
     
     internal static unsafe void drt()
     {
         boost.ec a;
-        all = ezz(a);
+        all = lookup(a);
     }
     
-    internal static unsafe void dru(boost.python.converter.lm* a)
+    internal static unsafe void destructor(boost.python.converter.lm* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void drv(boost.python.converter.ln* a)
+    internal static unsafe void destructor(boost.python.converter.ln* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void drw(boost.python.converter.lo* a)
+    internal static unsafe void destructor(boost.python.converter.lo* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void* drx(std.hf* a, uint A_0)
+    internal static unsafe void* deleting_destructor(std.hf* a, uint flags)
     {
-        dse(a);
-        if (((A_0 & 1u) 
+        destructor(a);
+        if (((flags & 1u) 
                     != 0u))
         {
             delete(a, 60u);
@@ -808,216 +808,216 @@ internal unsafe partial class Module1
         return a;
     }
     
-    internal static unsafe void drz(boost.exception_detail.mc* a)
+    internal static unsafe void vbase_destructor(boost.exception_detail.mc* a)
     {
-        ezn(a);
-        esp((boost.exception_detail.clone_base*)((nint)a + 40));
+        destructor(a);
+        destructor((boost.exception_detail.clone_base*)((nint)a + 40));
     }
     
-    internal static unsafe void dsa(boost.python.converter.detail.me* a)
+    internal static unsafe void destructor(boost.python.converter.detail.me* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dsb(boost.python.converter.detail.mf* a)
+    internal static unsafe void destructor(boost.python.converter.detail.mf* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dsc(boost.python.converter.detail.mg* a)
+    internal static unsafe void destructor(boost.python.converter.detail.mg* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dsd(boost.python.detail.mj.mk* a)
+    internal static unsafe void destructor(boost.python.detail.mj.mk* a)
     {
         boost._bi.go* b = ((boost._bi.go*)((nint)a + 4));
-        dos((ht*)b);
+        destructor((gcroot_Type*)b);
     }
     
-    internal static unsafe void dsh(boost.mn* a)
+    internal static unsafe void destructor(boost.mn* a)
     {
         boost._bi.go* b = ((boost._bi.go*)((nint)a + 4));
-        dos((ht*)b);
+        destructor((gcroot_Type*)b);
     }
     
-    internal static unsafe void dsi(boost.details.mo* a)
+    internal static unsafe void destructor(boost.details.mo* a)
     {
         boost._bi.go* b = ((boost._bi.go*)((nint)a + 4));
-        dos((ht*)b);
+        destructor((gcroot_Type*)b);
     }
     
     internal static unsafe void dsj()
     {
         boost.ed a;
-        aor = faa(a);
+        aor = lookup(a);
     }
     
     internal static unsafe void dsk()
     {
         boost.ee a;
-        amr = fab(a);
+        amr = lookup(a);
     }
     
     internal static unsafe void dsl()
     {
         boost.ef a;
-        apt = fac(a);
+        apt = lookup(a);
     }
     
     internal static unsafe void dsm()
     {
         boost.eg a;
-        alf = fad(a);
+        alf = lookup(a);
     }
     
     internal static unsafe void dsn()
     {
         boost.eh a;
-        aox = fae(a);
+        aox = lookup(a);
     }
     
     internal static unsafe void dso()
     {
         boost.ei a;
-        aio = faf(a);
+        aio = lookup(a);
     }
     
-    internal static unsafe void dsp(boost.python.converter.fh* a)
+    internal static unsafe void destructor(boost.python.converter.fh* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dsq(boost.python.converter.fm* a)
+    internal static unsafe void destructor(boost.python.converter.fm* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dsr(boost.python.converter.fn* a)
+    internal static unsafe void destructor(boost.python.converter.fn* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dss(boost.python.converter.fo* a)
+    internal static unsafe void destructor(boost.python.converter.fo* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dst(boost.python.converter.ff* a)
+    internal static unsafe void destructor(boost.python.converter.ff* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dsu(boost.python.converter.fd* a)
+    internal static unsafe void destructor(boost.python.converter.fd* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dsv(boost.python.converter.fj* a)
+    internal static unsafe void destructor(boost.python.converter.fj* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dsw(boost.python.converter.fl* a)
+    internal static unsafe void destructor(boost.python.converter.fl* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dsx(boost.python.converter.fk* a)
+    internal static unsafe void destructor(boost.python.converter.fk* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dsy(boost.python.converter.fi* a)
+    internal static unsafe void destructor(boost.python.converter.fi* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dsz(boost.python.converter.fg* a)
+    internal static unsafe void destructor(boost.python.converter.fg* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dta(boost.python.converter.fe* a)
+    internal static unsafe void destructor(boost.python.converter.fe* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dtc(boost.python.nm* a)
+    internal static unsafe void destructor(boost.python.nm* a)
     {
-        esx((boost.python.api.@object*)a);
+        destructor((boost.python.api.@object*)a);
     }
     
     internal static unsafe void dtd()
     {
         boost.ej a;
-        ajp = fag(a);
+        ajp = lookup(a);
     }
     
     internal static unsafe void dte()
     {
         boost.ek a;
-        ahk = fah(a);
+        ahk = lookup(a);
     }
     
     internal static unsafe void dtf()
     {
         boost.el a;
-        afu = fai(a);
+        afu = lookup(a);
     }
     
     internal static unsafe void dtg()
     {
         boost.em a;
-        agv = faj(a);
+        agv = lookup(a);
     }
     
     internal static unsafe void dth()
     {
         boost.en a;
-        agq = fak(a);
+        agq = lookup(a);
     }
     
     internal static unsafe void dti()
     {
         boost.eo a;
-        apv = fal(a);
+        apv = lookup(a);
     }
     
-    internal static unsafe void dtk(boost.detail.nw* a)
+    internal static unsafe void destructor(boost.detail.nw* a)
     {
-        esv((boost.detail.sp_counted_base*)a);
+        release((boost.detail.sp_counted_base*)a);
     }
     
     internal static unsafe void dtl()
     {
         boost.ep a;
-        amu = fao(a);
+        amu = lookup(a);
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe InteropPython.DynamicIterator* dtm(InteropPython.DynamicIterator* a, InteropPython.DynamicIterator* A_0)
+    internal static unsafe InteropPython.DynamicIterator* assign(InteropPython.DynamicIterator* a, InteropPython.DynamicIterator* source)
     {
-        dtq((hv*)a, (hv*)A_0);
+        assign((gcroot_IEnumerator*)a, (gcroot_IEnumerator*)source);
         return a;
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe InteropPython.DynamicAppDomain* dto(InteropPython.DynamicAppDomain* a, InteropPython.DynamicAppDomain* A_0)
+    internal static unsafe InteropPython.DynamicAppDomain* assign(InteropPython.DynamicAppDomain* a, InteropPython.DynamicAppDomain* source)
     {
-        fnl((std.ak*)a, (std.ak*)A_0);
+        assign((std.basic_string*)a, (std.basic_string*)source);
         return a;
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe InteropPython.DynamicNamespace* dtp(InteropPython.DynamicNamespace* a, InteropPython.DynamicNamespace* A_0)
+    internal static unsafe InteropPython.DynamicNamespace* assign(InteropPython.DynamicNamespace* a, InteropPython.DynamicNamespace* source)
     {
-        fnl((std.ak*)a, (std.ak*)A_0);
+        assign((std.basic_string*)a, (std.basic_string*)source);
         return a;
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe hv* dtq(hv* a, hv* r)
+    internal static unsafe gcroot_IEnumerator* assign(gcroot_IEnumerator* a, gcroot_IEnumerator* r)
     {
         nint b = new System.IntPtr(*(int*)r);
         System.IntPtr t;
@@ -1028,7 +1028,7 @@ internal unsafe partial class Module1
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe hp* dtt(hp* a, hp* r)
+    internal static unsafe gcroot_MethodInfo* assign(gcroot_MethodInfo* a, gcroot_MethodInfo* r)
     {
         nint b = new System.IntPtr(*(int*)r);
         System.IntPtr t;
@@ -1041,80 +1041,80 @@ internal unsafe partial class Module1
     internal static unsafe void dtu()
     {
         boost.er a;
-        akh = faq(a);
+        akh = lookup(a);
     }
     
     internal static unsafe void dtv()
     {
         boost.es a;
-        ajx = far(a);
+        ajx = lookup(a);
     }
     
     internal static unsafe void dtw()
     {
         boost.et a;
-        akq = fas(a);
+        akq = lookup(a);
     }
     
     internal static unsafe void dtx()
     {
         boost.eu a;
-        ajf = fat(a);
+        ajf = lookup(a);
     }
     
     internal static unsafe void dty()
     {
         boost.ev a;
-        ajk = fau(a);
+        ajk = lookup(a);
     }
     
     internal static unsafe void dtz()
     {
         boost.ew a;
-        aim = fav(a);
+        aim = lookup(a);
     }
     
     internal static unsafe void dua()
     {
         boost.ex a;
-        apu = faw(a);
+        apu = lookup(a);
     }
     
     internal static unsafe void dub()
     {
         boost.ey a;
-        akn = fax(a);
+        akn = lookup(a);
     }
     
     internal static unsafe void duc()
     {
         boost.ez a;
-        aji = fay(a);
+        aji = lookup(a);
     }
     
     internal static unsafe void dud()
     {
         boost.fa a;
-        any = faz(a);
+        any = lookup(a);
     }
     
     internal static unsafe void due()
     {
         boost.fb a;
-        als = fba(a);
+        als = lookup(a);
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.python.tuple* duf(boost.python.tuple* a, boost.python.tuple* A_0)
+    internal static unsafe boost.python.tuple* assign(boost.python.tuple* a, boost.python.tuple* source)
     {
-        fbb((boost.python.detail.tuple_base*)a, (boost.python.detail.tuple_base*)A_0);
+        assign((boost.python.detail.tuple_base*)a, (boost.python.detail.tuple_base*)source);
         return a;
     }
     
-    internal static unsafe void* dug(ht* a, uint A_0)
+    internal static unsafe void* deleting_destructor(gcroot_Type* a, uint flags)
     {
-        dos(a);
-        if (((A_0 & 1u) 
+        destructor(a);
+        if (((flags & 1u) 
                     != 0u))
         {
             delete(a, 4u);
@@ -1125,99 +1125,99 @@ internal unsafe partial class Module1
     internal static unsafe void duh()
     {
         boost.fc a;
-        aka = fbc(a);
+        aka = lookup(a);
     }
     
-    internal static unsafe void dvb(boost.exception_detail.wf* a)
+    internal static unsafe void vbase_destructor(boost.exception_detail.wf* a)
     {
-        fbq(a);
-        esp((boost.exception_detail.clone_base*)((nint)a + 48));
+        destructor(a);
+        destructor((boost.exception_detail.clone_base*)((nint)a + 48));
     }
     
-    internal static unsafe void dwb(InteropPython.gn* a)
+    internal static unsafe void destructor(InteropPython.gn* a)
     {
-        fce((std.hh*)((nint)a + 4));
+        destructor((std.hh*)((nint)a + 4));
     }
     
-    internal static unsafe InteropPython.DynamicNamespace* dtp(InteropPython.DynamicNamespace* a, std.ak* name)
+    internal static unsafe InteropPython.DynamicNamespace* constructor(InteropPython.DynamicNamespace* a, std.basic_string* name)
     {
-        fnl((std.ak*)a, name);
+        assign((std.basic_string*)a, name);
         return a;
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe string dwk(hu* a)
+    internal static unsafe string target(gcroot_String* a)
     {
         nint b = new System.IntPtr(*(int*)a);
         System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
         return ((string)(r.Target));
     }
     
-    internal static unsafe void dwl(boost.python.converter.lp* a)
+    internal static unsafe void destructor(boost.python.converter.lp* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dwm(boost.python.detail.lq* a)
+    internal static unsafe void destructor(boost.python.detail.lq* a)
     {
         boost._bi.go* b = ((boost._bi.go*)((nint)a + 4));
-        dos((ht*)b);
+        destructor((gcroot_Type*)b);
     }
     
-    internal static unsafe void dwn(boost.python.objects.py_function* a)
+    internal static unsafe void destructor(boost.python.objects.py_function* a)
     {
-        fcg((std.ik*)a);
+        destructor((std.ik*)a);
     }
     
-    internal static unsafe void dwo(boost.python.converter.lr* a)
+    internal static unsafe void destructor(boost.python.converter.lr* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dwp(boost.python.converter.wl* a)
+    internal static unsafe void destructor(boost.python.converter.wl* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dwq(boost.python.converter.detail.mh* a)
+    internal static unsafe void destructor(boost.python.converter.detail.mh* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dwr(boost.python.converter.detail.ml* a)
+    internal static unsafe void destructor(boost.python.converter.detail.ml* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dws(boost.python.converter.detail.wm* a)
+    internal static unsafe void destructor(boost.python.converter.detail.wm* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dwt(boost.python.converter.wj* a)
+    internal static unsafe void destructor(boost.python.converter.wj* a)
     {
-        fbf((boost.python.il*)a);
+        destructor((boost.python.il*)a);
     }
     
-    internal static unsafe void dxk(InteropPython.wo* a)
+    internal static unsafe void destructor(InteropPython.wo* a)
     {
-        fdf((std.wp*)((nint)a + 4));
+        destructor((std.wp*)((nint)a + 4));
     }
     
-    internal static unsafe void dxn(boost.python.converter.wq* a)
+    internal static unsafe void destructor(boost.python.converter.wq* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void dxo(boost.python.converter.detail.wr* a)
+    internal static unsafe void destructor(boost.python.converter.detail.wr* a)
     {
-        ezm((boost.python.converter.detail.arg_to_python_base*)a);
+        destructor((boost.python.converter.detail.arg_to_python_base*)a);
     }
     
-    internal static unsafe void* dxp(InteropPython.DynamicMethodInvoker* a, uint A_0)
+    internal static unsafe void* deleting_destructor(InteropPython.DynamicMethodInvoker* a, uint flags)
     {
-        dna(a);
-        if (((A_0 & 1u) 
+        destructor(a);
+        if (((flags & 1u) 
                     != 0u))
         {
             delete(a, 20u);
@@ -1228,11 +1228,11 @@ internal unsafe partial class Module1
     internal static unsafe void dxq()
     {
         boost.wn a;
-        aym = fdl(a);
+        aym = lookup(a);
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool dyc(System.Reflection.MemberInfo mi)
+    internal static bool is_method_or_nested_type(System.Reflection.MemberInfo mi)
     {
         int a;
         if (((mi.MemberType != System.Reflection.MemberTypes.Method) 
@@ -1247,7 +1247,7 @@ internal unsafe partial class Module1
         return (a != 0);
     }
     
-    internal static System.Type dye(System.Reflection.MemberInfo mi)
+    internal static System.Type member_type(System.Reflection.MemberInfo mi)
     {
         if ((mi.MemberType == System.Reflection.MemberTypes.Property))
         {
@@ -1260,17 +1260,17 @@ internal unsafe partial class Module1
         return null;
     }
     
-    internal static unsafe void dyk(InteropPython.DynamicObjectHandle* a)
+    internal static unsafe void resolve(InteropPython.DynamicObjectHandle* a)
     {
         InteropPython.DynamicObjectHandle* b;
         InteropPython.DynamicObjectHandle* r = ((InteropPython.DynamicObjectHandle*)((nint)a + 4));
-        if ((dov((hy*)r) != null))
+        if ((target((gcroot_Object*)r) != null))
         {
             b = ((InteropPython.DynamicObjectHandle*)((nint)a + 8));
-            if ((dor((ht*)b) == null))
+            if ((target((gcroot_Type*)b) == null))
             {
-                object t = dov((hy*)r);
-                dyz((ht*)b, t.GetType());
+                object t = target((gcroot_Object*)r);
+                assign((gcroot_Type*)b, t.GetType());
             }
             *((int*)((nint)a + 12)) = 4;
         }

@@ -4,39 +4,39 @@ global using api = boost.python.api;
 using System.Runtime.InteropServices;
 
 // gcroot<T> slots: a GCHandle as an int, of ConstructorInfo, MethodInfo, Type, String, IEnumerator, Object.
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct hn { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct hp { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ht { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct hu { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct hv { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct hy { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_ConstructorInfo { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_MethodInfo { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_Type { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_String { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_IEnumerator { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_Object { }
 
 // The Windows GUID: Data1 (4 bytes), Data2, Data3 (2 each), Data4 (8).
 [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _GUID { }
 
 namespace InteropPython
 {
-    // vtable at +0, the object's hy at +4.
+    // vtable at +0, the object's gcroot_Object at +4.
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ObjectHandle { }
 
-    // ObjectHandle part, the type's ht at +8, the binding flags (int) at +12.
+    // ObjectHandle part, the type's gcroot_Type at +8, the binding flags (int) at +12.
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct DynamicObjectHandle { }
 
-    // The type's ht at +8.
+    // The type's gcroot_Type at +8.
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     internal struct DynamicTypeHandle
     {
-        // The value type's ht at +0.
+        // The value type's gcroot_Type at +0.
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct CreateValueTypeInstance { }
     }
 
-    // The MethodInfo's hp at +12.
+    // The MethodInfo's slot, gcroot_MethodInfo, at +12.
     [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct DynamicMethodInvoker { }
 
-    // The ConstructorInfo's hn at +12.
+    // The ConstructorInfo's slot, gcroot_ConstructorInfo, at +12.
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct DynamicConstructorInvoker { }
 
-    // The IEnumerator's hv at +0.
+    // The IEnumerator's slot, gcroot_IEnumerator, at +0.
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct DynamicIterator { }
 
     // The name, a std::string, at +0.
@@ -50,9 +50,9 @@ namespace InteropPython
 
 namespace InteropPython.DynamicObjectDetail
 {
-    // The Python object at +0, the result's hy at +4, the requested type's ht at +8.
+    // The Python object at +0, the result's gcroot_Object at +4, the requested type's gcroot_Type at +8.
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ConversionToManaged { }
 
-    // The .NET value's hy at +0, the Python result at +4.
+    // The .NET value's gcroot_Object at +0, the Python result at +4.
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ConversionFromManaged { }
 }

@@ -11,21 +11,21 @@ public unsafe class StartTests
     public void Start_load_and_unload()
     {
         Assert.True(Module1.anm != null && Module1.aym != null && Module1.cim != null);
-        Assert.True(Module1.ezb(default) == Module1.anm);
-        Assert.Equal(typeof(boost.dj), Module1.dor((ht*)Module1.anm));
-        Assert.False(Module1.ezc(default) == Module1.anm);
-        Assert.Equal(1, Module1.djp);
-        Assert.Equal(1, Module1.djq);
-        Assert.True(Module1.djo);
-        Assert.Contains(Module1.erm, d.ModuleUninitializer._ModuleUninitializer.handlers);
+        Assert.True(Module1.lookup(default(boost.dj)) == Module1.anm);
+        Assert.Equal(typeof(boost.dj), Module1.target((gcroot_Type*)Module1.anm));
+        Assert.False(Module1.lookup(default(boost.dk)) == Module1.anm);
+        Assert.Equal(1, Module1.load_count);
+        Assert.Equal(1, Module1.app_domain_initialized);
+        Assert.True(Module1.per_process_initialized);
+        Assert.Contains(Module1.domain_unload, d.ModuleUninitializer._ModuleUninitializer.handlers);
 
         int unloads = 0;
         Module1._atexit_m_appdomain(() => unloads++);
-        Module1.erm(null, EventArgs.Empty);
-        Module1.erm(null, EventArgs.Empty);
+        Module1.domain_unload(null, EventArgs.Empty);
+        Module1.domain_unload(null, EventArgs.Empty);
         Assert.Equal(1, unloads);
-        Assert.Equal(0, Module1.djp);
-        Assert.False(Module1.djo);
+        Assert.Equal(0, Module1.load_count);
+        Assert.False(Module1.per_process_initialized);
     }
 
     [Fact]
@@ -36,13 +36,13 @@ public unsafe class StartTests
         Module1._atexit_m_appdomain(() => throw nested);
         try
         {
-            var e = Assert.Throws<d.ModuleLoadExceptionHandlerException>(() => Module1.ern(null, inner));
+            var e = Assert.Throws<d.ModuleLoadExceptionHandlerException>(() => Module1.cleanup(null, inner));
             Assert.Same(inner, e.InnerException);
             Assert.Same(nested, e.NestedException);
         }
         finally
         {
-            Interlocked.Increment(ref Module1.djp);
+            Interlocked.Increment(ref Module1.load_count);
         }
     }
 
@@ -50,10 +50,10 @@ public unsafe class StartTests
     public void A_failing_stage_fails_the_load_with_its_message()
     {
         var cause = new Exception("registration");
-        int p = Module1.djp;
-        var e = Assert.Throws<d.ModuleLoadException>(() => Module1.erc(new Action[] { () => throw cause }));
+        int p = Module1.load_count;
+        var e = Assert.Throws<d.ModuleLoadException>(() => Module1.initialize(new Action[] { () => throw cause }));
         Assert.Equal("The C++ module failed to load during process initialization.\n", e.Message);
         Assert.Same(cause, e.InnerException);
-        Assert.Equal(p, Module1.djp);
+        Assert.Equal(p, Module1.load_count);
     }
 }
