@@ -110,11 +110,11 @@ internal unsafe partial class Module1
     {
         object r = target((gcroot_Object*)((nint)b + 4));
         object t = target((gcroot_Object*)((nint)a + 4));
-        return t.Equals(r) ? true : false;
+        return t.Equals(r);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool not_equals(ObjectHandle* a, ObjectHandle* b) => equals(a, b) ? false : true;
+    internal static bool not_equals(ObjectHandle* a, ObjectHandle* b) => !equals(a, b);
 
     internal static ObjectHandle* or_assign(ObjectHandle* a, ObjectHandle* b)
     {
@@ -156,11 +156,11 @@ internal unsafe partial class Module1
     internal static bool equals(DynamicTypeHandle* a, DynamicObjectHandle* b)
     {
         Type r = target((gcroot_Type*)((nint)b + 8));
-        return target((gcroot_Type*)((nint)a + 8)).Equals(r) ? true : false;
+        return target((gcroot_Type*)((nint)a + 8)).Equals(r);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool not_equals(DynamicTypeHandle* a, DynamicObjectHandle* b) => equals(a, b) ? false : true;
+    internal static bool not_equals(DynamicTypeHandle* a, DynamicObjectHandle* b) => !equals(a, b);
 
     internal static void destructor(gl* a) => destructor((class_base*)a);
     internal static void destructor(gr* a) => destructor((class_base*)a);
@@ -370,7 +370,7 @@ internal unsafe partial class Module1
     internal static bool is_assignable_to(DynamicObjectHandle* a, DynamicTypeHandle* b)
     {
         Type r = target((gcroot_Type*)((nint)a + 8));
-        return target((gcroot_Type*)((nint)b + 8)).IsAssignableFrom(r) ? true : false;
+        return target((gcroot_Type*)((nint)b + 8)).IsAssignableFrom(r);
     }
 
     internal static void destructor(ls* a) => destructor((il*)a);
@@ -409,12 +409,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool __scrt_is_safe_for_managed_code()
     {
-        int r;
-        if (__scrt_native_dllmain_reason > 1u)
-            r = 1;
-        else
-            r = 0;
-        return r != 0;
+        return __scrt_native_dllmain_reason > 1u;
     }
 
     [SecuritySafeCritical]
@@ -428,12 +423,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool needs_initialization()
     {
-        int r;
-        if (has_per_process() && !per_process_initialized || has_native() && !native_initialized && __scrt_current_native_startup_state == __scrt_native_startup_state.__scrt_native_startup_not_started)
-            r = 1;
-        else
-            r = 0;
-        return (byte)r != 0;
+        return has_per_process() && !per_process_initialized || has_native() && !native_initialized && __scrt_current_native_startup_state == __scrt_native_startup_state.__scrt_native_startup_not_started;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

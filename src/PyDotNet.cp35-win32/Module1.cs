@@ -63,8 +63,7 @@ internal unsafe partial class Module1
     
     internal static unsafe void write_line(std.basic_string* text)
     {
-        string a = new string(c_str(text));
-        System.Console.Out.WriteLine(a);
+        System.Console.Out.WriteLine(new string(c_str(text)));
     }
     
     internal static unsafe int hash_code(InteropPython.ObjectHandle* a)
@@ -79,18 +78,17 @@ internal unsafe partial class Module1
     
     internal static unsafe int hash_code(InteropPython.DynamicObjectHandle* a)
     {
-        InteropPython.DynamicObjectHandle* b;
-        InteropPython.DynamicObjectHandle* r = ((InteropPython.DynamicObjectHandle*)((nint)a + 4));
-        if ((target((gcroot_Object*)r) == null))
+        gcroot_Object* r = ((gcroot_Object*)((nint)a + 4));
+        if ((target(r) == null))
         {
-            b = ((InteropPython.DynamicObjectHandle*)((nint)a + 8));
-            if ((target((gcroot_Type*)b) == null))
+            gcroot_Type* b = ((gcroot_Type*)((nint)a + 8));
+            if ((target(b) == null))
             {
                 return 0;
             }
-            return deref((gcroot_Type*)b).GetHashCode();
+            return deref(b).GetHashCode();
         }
-        return target((gcroot_Object*)r).GetHashCode();
+        return target(r).GetHashCode();
     }
     
     internal static unsafe void destructor(std.gc* a)
@@ -1234,17 +1232,8 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool is_method_or_nested_type(System.Reflection.MemberInfo mi)
     {
-        int a;
-        if (((mi.MemberType != System.Reflection.MemberTypes.Method) 
-                    && (mi.MemberType != System.Reflection.MemberTypes.NestedType)))
-        {
-            a = 0;
-        }
-        else
-        {
-            a = 1;
-        }
-        return (a != 0);
+        return ((mi.MemberType == System.Reflection.MemberTypes.Method) 
+                    || (mi.MemberType == System.Reflection.MemberTypes.NestedType));
     }
     
     internal static System.Type member_type(System.Reflection.MemberInfo mi)
@@ -1262,21 +1251,19 @@ internal unsafe partial class Module1
     
     internal static unsafe void resolve(InteropPython.DynamicObjectHandle* a)
     {
-        InteropPython.DynamicObjectHandle* b;
-        InteropPython.DynamicObjectHandle* r = ((InteropPython.DynamicObjectHandle*)((nint)a + 4));
-        if ((target((gcroot_Object*)r) != null))
+        gcroot_Object* r = ((gcroot_Object*)((nint)a + 4));
+        if ((target(r) != null))
         {
-            b = ((InteropPython.DynamicObjectHandle*)((nint)a + 8));
-            if ((target((gcroot_Type*)b) == null))
+            gcroot_Type* b = ((gcroot_Type*)((nint)a + 8));
+            if ((target(b) == null))
             {
-                object t = target((gcroot_Object*)r);
-                assign((gcroot_Type*)b, t.GetType());
+                assign(b, target(r).GetType());
             }
-            *((int*)((nint)a + 12)) = 4;
+            *((int*)((nint)a + 12)) = (int)System.Reflection.BindingFlags.Instance;
         }
         else
         {
-            *((int*)((nint)a + 12)) = 8;
+            *((int*)((nint)a + 12)) = (int)System.Reflection.BindingFlags.Static;
         }
     }
 }
