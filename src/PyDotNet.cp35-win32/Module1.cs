@@ -219,16 +219,14 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical()]
     internal static unsafe System.Reflection.ConstructorInfo deref(gcroot_ConstructorInfo* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return ((System.Reflection.ConstructorInfo)(r.Target));
     }
     
     [System.Security.SecuritySafeCritical()]
     internal static unsafe System.Reflection.ConstructorInfo target(gcroot_ConstructorInfo* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return ((System.Reflection.ConstructorInfo)(r.Target));
     }
     
@@ -236,8 +234,7 @@ internal unsafe partial class Module1
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe void destructor(gcroot_ConstructorInfo* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         r.Free();
         *((int*)(a)) = 0;
     }
@@ -245,10 +242,8 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe gcroot_ConstructorInfo* assign(gcroot_ConstructorInfo* a, gcroot_ConstructorInfo* r)
     {
-        nint b = new System.IntPtr(*(int*)r);
-        System.IntPtr t;
-        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)b;
-        t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
+        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)r);
+        System.IntPtr t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
         *((int*)(a)) = ((int)(t.ToPointer()));
         return a;
     }
@@ -256,16 +251,14 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical()]
     internal static unsafe System.Reflection.MethodInfo deref(gcroot_MethodInfo* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return ((System.Reflection.MethodInfo)(r.Target));
     }
     
     [System.Security.SecuritySafeCritical()]
     internal static unsafe System.Reflection.MethodInfo target(gcroot_MethodInfo* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return ((System.Reflection.MethodInfo)(r.Target));
     }
     
@@ -273,8 +266,7 @@ internal unsafe partial class Module1
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe void destructor(gcroot_MethodInfo* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         r.Free();
         *((int*)(a)) = 0;
     }
@@ -283,8 +275,7 @@ internal unsafe partial class Module1
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe void destructor(gcroot_String* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         r.Free();
         *((int*)(a)) = 0;
     }
@@ -292,10 +283,8 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe gcroot_String* assign(gcroot_String* a, gcroot_String* r)
     {
-        nint b = new System.IntPtr(*(int*)r);
-        System.IntPtr t;
-        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)b;
-        t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
+        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)r);
+        System.IntPtr t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
         *((int*)(a)) = ((int)(t.ToPointer()));
         return a;
     }
@@ -304,8 +293,7 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical()]
     internal static unsafe void destructor(gcroot_IEnumerator* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         r.Free();
         *((int*)(a)) = 0;
     }
@@ -313,16 +301,14 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical()]
     internal static unsafe System.Type deref(gcroot_Type* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return ((System.Type)(r.Target));
     }
     
     [System.Security.SecuritySafeCritical()]
     internal static unsafe System.Type target(gcroot_Type* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return ((System.Type)(r.Target));
     }
     
@@ -330,8 +316,7 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical()]
     internal static unsafe void destructor(gcroot_Type* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         r.Free();
         *((int*)(a)) = 0;
     }
@@ -339,10 +324,8 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe gcroot_Type* assign(gcroot_Type* a, gcroot_Type* r)
     {
-        nint b = new System.IntPtr(*(int*)r);
-        System.IntPtr t;
-        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)b;
-        t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
+        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)r);
+        System.IntPtr t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
         *((int*)(a)) = ((int)(t.ToPointer()));
         return a;
     }
@@ -359,16 +342,14 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical()]
     internal static unsafe object deref(gcroot_Object* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return r.Target;
     }
     
     [System.Security.SecuritySafeCritical()]
     internal static unsafe object target(gcroot_Object* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return r.Target;
     }
     
@@ -376,8 +357,7 @@ internal unsafe partial class Module1
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe gcroot_Object* assign(gcroot_Object* a, object t)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         r.Target = t;
         return a;
     }
@@ -386,8 +366,7 @@ internal unsafe partial class Module1
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe void destructor(gcroot_Object* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         r.Free();
         *((int*)(a)) = 0;
     }
@@ -395,10 +374,8 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe gcroot_Object* assign(gcroot_Object* a, gcroot_Object* r)
     {
-        nint b = new System.IntPtr(*(int*)r);
-        System.IntPtr t;
-        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)b;
-        t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
+        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)r);
+        System.IntPtr t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
         *((int*)(a)) = ((int)(t.ToPointer()));
         return a;
     }
@@ -1017,10 +994,8 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe gcroot_IEnumerator* assign(gcroot_IEnumerator* a, gcroot_IEnumerator* r)
     {
-        nint b = new System.IntPtr(*(int*)r);
-        System.IntPtr t;
-        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)b;
-        t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
+        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)r);
+        System.IntPtr t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
         *((int*)(a)) = ((int)(t.ToPointer()));
         return a;
     }
@@ -1028,10 +1003,8 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe gcroot_MethodInfo* assign(gcroot_MethodInfo* a, gcroot_MethodInfo* r)
     {
-        nint b = new System.IntPtr(*(int*)r);
-        System.IntPtr t;
-        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)b;
-        t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
+        System.Runtime.InteropServices.GCHandle x = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)r);
+        System.IntPtr t = ((nint)(System.Runtime.InteropServices.GCHandle.Alloc(x.Target)));
         *((int*)(a)) = ((int)(t.ToPointer()));
         return a;
     }
@@ -1146,8 +1119,7 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical()]
     internal static unsafe string target(gcroot_String* a)
     {
-        nint b = new System.IntPtr(*(int*)a);
-        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)b;
+        System.Runtime.InteropServices.GCHandle r = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)a);
         return ((string)(r.Target));
     }
     
