@@ -3,7 +3,7 @@ using System.Threading;
 using Xunit;
 using d = System.Runtime.ExceptionHandling.Simple.Synthesized;
 
-// Job 1: the start and the unload. The tests of this class run one after another, and each leaves
+// The module's start and the unload. The tests of this class run one after another, and each leaves
 // the load count as it found it.
 public unsafe class StartTests
 {

@@ -8,8 +8,8 @@ using Xunit;
 using static Native;
 using api = boost.python.api;
 
-// Jobs 2 to 13 of Module1, each through the module's own members on memory laid out as they read it.
-public unsafe class JobTests
+// Module1's work, each part through the module's own members on memory laid out as they read it.
+public unsafe class Module1Tests
 {
     [Fact]
     public void Native_text()
