@@ -499,10 +499,6 @@ internal unsafe partial class Module1
         {
             throw_nested_module_load_exception(innerException, nestedException);
         }
-        catch
-        {
-            throw_nested_module_load_exception(innerException, null);
-        }
     }
 
     [SecurityCritical]
