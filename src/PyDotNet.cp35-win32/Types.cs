@@ -30,13 +30,13 @@ namespace InteropPython
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct CreateValueTypeInstance { }
     }
 
-    // The MethodInfo's slot, gcroot_MethodInfo, at +12.
+    // The gcroot_MethodInfo at +12.
     [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct DynamicMethodInvoker { }
 
-    // The ConstructorInfo's slot, gcroot_ConstructorInfo, at +12.
+    // The gcroot_ConstructorInfo at +12.
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct DynamicConstructorInvoker { }
 
-    // The IEnumerator's slot, gcroot_IEnumerator, at +0.
+    // The gcroot_IEnumerator at +0.
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct DynamicIterator { }
 
     // The name, a std::string, at +0.
